@@ -1,0 +1,6 @@
+namespace Calritro.PowerUsersPortal.Web.Wasm.Components
+{
+    public partial class UsersFilteredGrid : UsersFilteredGridBase
+    {
+    }
+}

@@ -1,0 +1,5 @@
+namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages;
+
+public partial class InvalidOrgUser : InvalidOrgUserBase
+{
+}
