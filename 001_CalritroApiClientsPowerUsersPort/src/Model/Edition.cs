@@ -34,6 +34,12 @@ namespace Calritro.ApiClients.PowerUsersPortalApi.Model
         /// Enum Unsupported for value: Unsupported
         /// </summary>
         [EnumMember(Value = "Unsupported")]
-        Unsupported = 4
+        Unsupported = 4,
+
+        /// <summary>
+        /// Enum Edf for value: Edf
+        /// </summary>
+        [EnumMember(Value = "Edf")]
+        Edf = 5
     }
 }

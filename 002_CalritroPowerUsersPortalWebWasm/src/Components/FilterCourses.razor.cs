@@ -175,8 +175,8 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Components
                     CourseFilterInfo = courseFilterInfo;
                 }
                 SetFilter();
-                var response = await CourseApi!.ApiCourseUpdateGetBulkCoursesPostAsync(env: EnvironmentSelection,
-                    realmId: int.Parse(RealmSelection), page: CourseFilterPageNumber, pageSize: CourseFilterPageSize, courseInformation: CoursesInformation);
+                var response = await CourseApi!.ApiCourseUpdateGetBulkCoursesPostAsync(lmsEnvironment: EnvironmentSelection,
+                    realm: int.Parse(RealmSelection), page: CourseFilterPageNumber, pageSize: CourseFilterPageSize, lMSAPIDTOCoursesFilterDto: CoursesInformation);
 
                 // This stores the Total count from the response, or 0 when the response has no
                 // result.
@@ -237,8 +237,8 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Components
                 // The typed text becomes a "Name Contains" filter, serialized to JSON for the
                 // district query.
                 IFilterOperation<string, string, string> filterOperation = new(propertyName: "Name", operatorValue: "Contains", filterValue: filter.Filter);
-                var dLists = await DistrictApi!.ApiDistrictDistrictListGetAsync(env: EnvironmentSelection, filter: filterOperation.ToJson(),
-                    realmId: int.Parse(RealmSelection));
+                var dLists = await DistrictApi!.ApiDistrictDistrictListGetAsync(lmsEnvironment: EnvironmentSelection, filter: filterOperation.ToJson(),
+                    realm: int.Parse(RealmSelection));
                 DistrictInformation = dLists;
                 await InvokeAsync(StateHasChanged);
             }
@@ -322,7 +322,7 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Components
                 ? CourseFilterInfo.SelectedCourseTypes.Select(s => (CourseTypesEnum)s).ToList()
                 : new List<CourseTypesEnum>();
             CoursesInformation.Enabled = CourseFilterInfo.Enabled;
-            CoursesInformation.ExternalCourseCodes = CourseFilterInfo.SelectedExternalIds.SplitData();
+            CoursesInformation.ExternalCourseCodes = CourseFilterInfo.SelectedCourseCodes.SplitData();
             CoursesInformation.Grades = CourseFilterInfo.SelectedGrades.ToList().ValidateEnums();
             CoursesInformation.Series = CourseFilterInfo.SelectedSeries.SplitData();
             CoursesInformation.Subjects = CourseFilterInfo.SelectedSubjects.SplitData();

@@ -47,7 +47,7 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages
                     // Only administrators get the environment picker. For anyone else,
                     // EnvironmentSelection is never set here, so it must already hold a value for
                     // the realm picker and the later sections to appear.
-                    if (UserRoles.Any(r => r.Equals(OktaRole.Administrator)))
+                    if (UserRoles.Any(r => r.Equals(OktaRole.Admin)))
                     {
                         __builder2.OpenElement(7, "div");
                         __builder2.AddAttribute(8, "class", "mat-layout-grid-cell");
@@ -192,9 +192,14 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages
                         // to that property. OnCheckBoxChanged also runs, on click, and is awaited,
                         // so any work it does after the flag changes finishes inside the event
                         // before the page re-renders.
-                        __Blazor.Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages.CourseCopy.TypeInference.CreateRadzenCheckBox_0(__builder2, 66, 67, Microsoft.AspNetCore.Components.EventCallback.Factory.Create<Microsoft.AspNetCore.Components.Web.MouseEventArgs>(this, async () => await OnCheckBoxChanged()), 68, 
+                        __builder2.OpenComponent<global::Radzen.Blazor.RadzenCheckBox<bool>>(66);
+                        __builder2.AddAttribute(67, "Change", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<bool>(this, async () => await OnCheckBoxChanged()));
+                        __builder2.AddAttribute(68, "Value", 
                                                                                      AllowCopyingToSameSchool
-                        , 69, Microsoft.AspNetCore.Components.EventCallback.Factory.Create<bool>(this, Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.CreateInferredEventCallback(this, __value => AllowCopyingToSameSchool = __value, AllowCopyingToSameSchool)), 70, (Expression<Func<System.Boolean>>)(() => AllowCopyingToSameSchool));
+                        );
+                        __builder2.AddAttribute(69, "ValueChanged", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<bool>(this, Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.CreateInferredEventCallback(this, __value => AllowCopyingToSameSchool = __value, AllowCopyingToSameSchool)));
+                        __builder2.AddAttribute(70, "ValueExpression", (Expression<Func<System.Boolean>>)(() => AllowCopyingToSameSchool));
+                        __builder2.CloseComponent();
                         __builder2.AddMarkupContent(71, "\n                            ");
                         __builder2.OpenComponent<Radzen.Blazor.RadzenLabel>(72);
                         __builder2.AddAttribute(73, "Text", "Allow copying of courses to the same school");
@@ -240,17 +245,25 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages
                         {
                         __builder2.OpenElement(84, "div");
                         __builder2.AddAttribute(85, "class", "mat-layout-grid");
-                        __Blazor.Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages.CourseCopy.TypeInference.CreateMatTable_1(__builder2, 86, 87, 
+                        __builder2.OpenComponent<global::MatBlazor.MatTable<Calritro.ApiClients.PowerUsersPortalApi.Model.CourseCopyCsvData>>(86);
+                        __builder2.AddAttribute(87, "Items", 
                                                  CoursesFromCsvFile
-                        , 88, "mat-elevation-z5", 89, 
+                        );
+                        __builder2.AddAttribute(88, "class", "mat-elevation-z5");
+                        __builder2.AddAttribute(89, "Striped", 
                                                      true
-                        , 90, 
+                        );
+                        __builder2.AddAttribute(90, "FilterByColumnName", 
                                                           "TargetSchoolID"
-                        , 91, 150, 92, 
+                        );
+                        __builder2.AddAttribute(91, "PageSize", 150);
+                        __builder2.AddAttribute(92, "SearchTermFieldLabel", 
                                                                                                        "TargetSchoolID"
-                        , 93, 
+                        );
+                        __builder2.AddAttribute(93, "SearchTermFieldPlaceHolder", 
                                                                                                                                                                  "TargetSchoolID"
-                        , 94, new Microsoft.AspNetCore.Components.RenderFragment((__builder3) => {
+                        );
+                        __builder2.AddAttribute(94, "MatTableHeader", new Microsoft.AspNetCore.Components.RenderFragment((__builder3) => {
                             // The header cells must stay in the same order as the row cells below:
                             // target school, source course, new name, external code.
                             __builder3.AddMarkupContent(95, "<th>Target School ID</th>\n                                ");
@@ -258,7 +271,8 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages
                             __builder3.AddMarkupContent(97, "<th>New Course Name</th>\n                                ");
                             __builder3.AddMarkupContent(98, "<th>New External Course Code</th>");
                         }
-                        ), 99, new Microsoft.AspNetCore.Components.RenderFragment<Calritro.ApiClients.PowerUsersPortalApi.Model.CourseCopyCsvData>((tableContext) => (__builder3) => {
+                        ));
+                        __builder2.AddAttribute(99, "MatTableRow", new Microsoft.AspNetCore.Components.RenderFragment<Calritro.ApiClients.PowerUsersPortalApi.Model.CourseCopyCsvData>((tableContext) => (__builder3) => {
                             __builder3.OpenElement(100, "td");
                             __builder3.AddContent(101, 
                                      tableContext.TargetSchoolId
@@ -284,6 +298,7 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages
                             __builder3.CloseElement();
                         }
                         ));
+                        __builder2.CloseComponent();
                         __builder2.CloseElement();
                         }
                      }
@@ -294,17 +309,25 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages
                         {
                         __builder2.OpenElement(111, "div");
                         __builder2.AddAttribute(112, "class", "mat-layout-grid");
-                        __Blazor.Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages.CourseCopy.TypeInference.CreateMatTable_2(__builder2, 113, 114, 
+                        __builder2.OpenComponent<global::MatBlazor.MatTable<Calritro.ApiClients.PowerUsersPortalApi.Model.LMSBusinessDTOValidatedCourseToCopyDTO>>(113);
+                        __builder2.AddAttribute(114, "Items", 
                                                  ValidatedCoursesToBeCopied
-                        , 115, "mat-elevation-z5", 116, 
+                        );
+                        __builder2.AddAttribute(115, "class", "mat-elevation-z5");
+                        __builder2.AddAttribute(116, "Striped", 
                                                      true
-                        , 117, 
+                        );
+                        __builder2.AddAttribute(117, "FilterByColumnName", 
                                                           nameof(LMSBusinessDTOValidatedCourseToCopyDTO.DestinationSchoolId)
-                        , 118, 150, 119, 
+                        );
+                        __builder2.AddAttribute(118, "PageSize", 150);
+                        __builder2.AddAttribute(119, "SearchTermFieldLabel", 
                                                                                                                                                                           nameof(LMSBusinessDTOValidatedCourseToCopyDTO.DestinationSchoolId)
-                        , 120, 
+                        );
+                        __builder2.AddAttribute(120, "SearchTermFieldPlaceHolder", 
                                                                                                                                                                           nameof(LMSBusinessDTOValidatedCourseToCopyDTO.DestinationSchoolId)
-                        , 121, new Microsoft.AspNetCore.Components.RenderFragment((__builder3) => {
+                        );
+                        __builder2.AddAttribute(121, "MatTableHeader", new Microsoft.AspNetCore.Components.RenderFragment((__builder3) => {
                             // Seven header cells, matching the seven row cells below. Adding or
                             // moving a column means changing both.
                             __builder3.AddMarkupContent(122, "<th>Source School ID</th>\n                                ");
@@ -315,7 +338,8 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages
                             __builder3.AddMarkupContent(127, "<th>Can Be Copied</th>\n                                ");
                             __builder3.AddMarkupContent(128, "<th>Validation Message</th>");
                         }
-                        ), 129, new Microsoft.AspNetCore.Components.RenderFragment<Calritro.ApiClients.PowerUsersPortalApi.Model.LMSBusinessDTOValidatedCourseToCopyDTO>((tableContext) => (__builder3) => {
+                        ));
+                        __builder2.AddAttribute(129, "MatTableRow", new Microsoft.AspNetCore.Components.RenderFragment<Calritro.ApiClients.PowerUsersPortalApi.Model.LMSBusinessDTOValidatedCourseToCopyDTO>((tableContext) => (__builder3) => {
                             __builder3.OpenElement(130, "td");
                             __builder3.AddContent(131, 
                                      tableContext.SourceSchoolId
@@ -359,23 +383,32 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages
                             __builder3.CloseElement();
                         }
                         ));
+                        __builder2.CloseComponent();
                         __builder2.CloseElement();
                         }
                         else if (EnvironmentSelection.ToString().Length > 0 && RealmSelection.Length > 0 && CoursesCopied.Count > 0)
                         {
                         __builder2.OpenElement(150, "div");
                         __builder2.AddAttribute(151, "class", "mat-layout-grid");
-                        __Blazor.Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages.CourseCopy.TypeInference.CreateMatTable_3(__builder2, 152, 153, 
+                        __builder2.OpenComponent<global::MatBlazor.MatTable<Calritro.ApiClients.PowerUsersPortalApi.Model.CopiedCourseModel>>(152);
+                        __builder2.AddAttribute(153, "Items", 
                                                  CoursesCopied
-                        , 154, "mat-elevation-z5", 155, 
+                        );
+                        __builder2.AddAttribute(154, "class", "mat-elevation-z5");
+                        __builder2.AddAttribute(155, "Striped", 
                                                      true
-                        , 156, 
+                        );
+                        __builder2.AddAttribute(156, "FilterByColumnName", 
                                                           nameof(CopiedCourseModel.DestinationSchoolId)
-                        , 157, 150, 158, 
+                        );
+                        __builder2.AddAttribute(157, "PageSize", 150);
+                        __builder2.AddAttribute(158, "SearchTermFieldLabel", 
                                                                                                                                   nameof(CopiedCourseModel.DestinationSchoolId)
-                        , 159, 
+                        );
+                        __builder2.AddAttribute(159, "SearchTermFieldPlaceHolder", 
                                                                                                                                   nameof(CopiedCourseModel.DestinationSchoolId)
-                        , 160, new Microsoft.AspNetCore.Components.RenderFragment((__builder3) => {
+                        );
+                        __builder2.AddAttribute(160, "MatTableHeader", new Microsoft.AspNetCore.Components.RenderFragment((__builder3) => {
                             // Seven header cells, matching the row cells below, with New Course ID
                             // placed between Destination School ID and New Course Name.
                             __builder3.AddMarkupContent(161, "<th>Source School ID</th>\n                                ");
@@ -386,7 +419,8 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages
                             __builder3.AddMarkupContent(166, "<th>New External Course Code</th>\n                                ");
                             __builder3.AddMarkupContent(167, "<th>Copied</th>");
                         }
-                        ), 168, new Microsoft.AspNetCore.Components.RenderFragment<Calritro.ApiClients.PowerUsersPortalApi.Model.CopiedCourseModel>((tableContext) => (__builder3) => {
+                        ));
+                        __builder2.AddAttribute(168, "MatTableRow", new Microsoft.AspNetCore.Components.RenderFragment<Calritro.ApiClients.PowerUsersPortalApi.Model.CopiedCourseModel>((tableContext) => (__builder3) => {
                             __builder3.OpenElement(169, "td");
                             __builder3.AddContent(170, 
                                      tableContext.SourceSchoolId
@@ -430,6 +464,7 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages
                             __builder3.CloseElement();
                         }
                         ));
+                        __builder2.CloseComponent();
                         __builder2.CloseElement();
                         }
                 }

@@ -111,8 +111,8 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages
 
             builder.OpenElement(18, "div");
             builder.AddAttribute(19, "class", "mat-layout-grid-cell");
-            // The initials input is offered only for the Dev environment.
-            if (EnvironmentSelection == LmsEnvironment.Dev)
+            // The initials input is offered only for the Development environment.
+            if (EnvironmentSelection == LmsEnvironment.Development)
             {
                 builder.OpenComponent<InitialsSelector>(20);
                 builder.AddAttribute(21, "OnChangeSendInitialsInput", EventCallback.Factory.Create<string>(this, InitialsInputHandler));
