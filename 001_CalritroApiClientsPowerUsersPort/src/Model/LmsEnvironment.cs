@@ -46,24 +46,6 @@ namespace Calritro.ApiClients.PowerUsersPortalApi.Model
         /// Enum ZoneCReporting for value: ZoneCReporting
         /// </summary>
         [EnumMember(Value = "ZoneCReporting")]
-        ZoneCReporting = 6,
-
-        /// <summary>
-        /// Enum CB for value: CB
-        /// </summary>
-        [EnumMember(Value = "CB")]
-        CB = 7,
-
-        /// <summary>
-        /// Enum Staging for value: Staging
-        /// </summary>
-        [EnumMember(Value = "Staging")]
-        Staging = 8,
-
-        /// <summary>
-        /// Enum Cert for value: Cert
-        /// </summary>
-        [EnumMember(Value = "Cert")]
-        Cert = 9
+        ZoneCReporting = 6
     }
 }
