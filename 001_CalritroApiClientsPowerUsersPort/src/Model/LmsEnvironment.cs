@@ -46,6 +46,60 @@ namespace Calritro.ApiClients.PowerUsersPortalApi.Model
         /// Enum ZoneCReporting for value: ZoneCReporting
         /// </summary>
         [EnumMember(Value = "ZoneCReporting")]
-        ZoneCReporting = 6
+        ZoneCReporting = 6,
+
+        /// <summary>
+        /// Enum CB for value: CB
+        /// </summary>
+        [EnumMember(Value = "CB")]
+        CB = 7,
+
+        /// <summary>
+        /// Enum Cert for value: Cert
+        /// </summary>
+        [EnumMember(Value = "Cert")]
+        Cert = 8,
+
+        /// <summary>
+        /// Enum Internal for value: Internal
+        /// </summary>
+        [EnumMember(Value = "Internal")]
+        Internal = 9,
+
+        /// <summary>
+        /// Enum SandboxLeft for value: SandboxLeft
+        /// </summary>
+        [EnumMember(Value = "SandboxLeft")]
+        SandboxLeft = 10,
+
+        /// <summary>
+        /// Enum SandboxRight for value: SandboxRight
+        /// </summary>
+        [EnumMember(Value = "SandboxRight")]
+        SandboxRight = 11,
+
+        /// <summary>
+        /// Enum Staging for value: Staging
+        /// </summary>
+        [EnumMember(Value = "Staging")]
+        Staging = 12,
+
+        /// <summary>
+        /// Enum Test for value: Test
+        /// </summary>
+        [EnumMember(Value = "Test")]
+        Test = 13,
+
+        /// <summary>
+        /// Enum Uat for value: Uat
+        /// </summary>
+        [EnumMember(Value = "Uat")]
+        Uat = 14,
+
+        /// <summary>
+        /// Enum ProductionApac for value: ProductionApac
+        /// </summary>
+        [EnumMember(Value = "ProductionApac")]
+        ProductionApac = 15
     }
 }
