@@ -1,0 +1,145 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics.CodeAnalysis;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+namespace Calritro.ApiClients.PowerUsersPortalApi.Model
+{
+    /// <summary>
+    /// AlaInvalidOrgModel
+    /// </summary>
+    [DataContract(Name = "AlaInvalidOrgModel")]
+    [ExcludeFromCodeCoverage]
+    public class AlaInvalidOrgModel : IEquatable<AlaInvalidOrgModel>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="AlaInvalidOrgModel" /> class.
+        /// </summary>
+        public AlaInvalidOrgModel() { }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="AlaInvalidOrgModel" /> class.
+        /// </summary>
+        /// <param name="id">id</param>
+        /// <param name="name">name</param>
+        /// <param name="invalidationReason">invalidationReason</param>
+        public AlaInvalidOrgModel(int? id = default(int?), string name = default(string), string invalidationReason = default(string))
+        {
+            this.Id = id;
+            this.Name = name;
+            this.InvalidationReason = invalidationReason;
+        }
+        
+        /// <summary>
+        /// Gets or Sets Id
+        /// </summary>
+        [DataMember(Name = "id", EmitDefaultValue = true)]
+        public int? Id { get; set; }
+
+        /// <summary>
+        /// Gets or Sets Name
+        /// </summary>
+        [DataMember(Name = "name", EmitDefaultValue = true)]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Gets or Sets InvalidationReason
+        /// </summary>
+        [DataMember(Name = "invalidationReason", EmitDefaultValue = true)]
+        public string InvalidationReason { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("class AlaInvalidOrgModel {\n");
+            sb.Append("  Id: ").Append(Id).Append("\n");
+            sb.Append("  Name: ").Append(Name).Append("\n");
+            sb.Append("  InvalidationReason: ").Append(InvalidationReason).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as AlaInvalidOrgModel);
+        }
+
+        /// <summary>
+        /// Returns true if AlaInvalidOrgModel instances are equal
+        /// </summary>
+        /// <param name="input">Instance of AlaInvalidOrgModel to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(AlaInvalidOrgModel input)
+        {
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Id == input.Id ||
+                    (this.Id.Equals(input.Id))
+                ) && 
+                (
+                    this.Name == input.Name ||
+                    (this.Name != null &&
+                    this.Name.Equals(input.Name))
+                ) && 
+                (
+                    this.InvalidationReason == input.InvalidationReason ||
+                    (this.InvalidationReason != null &&
+                    this.InvalidationReason.Equals(input.InvalidationReason))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.Id != null)
+                    hashCode = (hashCode * 59) + this.Id.GetHashCode();
+                if (this.Name != null)
+                    hashCode = (hashCode * 59) + this.Name.GetHashCode();
+                if (this.InvalidationReason != null)
+                    hashCode = (hashCode * 59) + this.InvalidationReason.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}

@@ -1,0 +1,114 @@
+using System;
+using System.Linq;
+using System.Text;
+using System.Collections;
+using System.Collections.Generic;
+using System.Runtime.Serialization;
+using System.ComponentModel.DataAnnotations;
+using System.Diagnostics.CodeAnalysis;
+using Newtonsoft.Json;
+using Newtonsoft.Json.Converters;
+namespace Calritro.ApiClients.PowerUsersPortalApi.Model
+{
+    /// <summary>
+    /// OktaGroupProfile
+    /// </summary>
+    [DataContract(Name = "OktaGroupProfile")]
+    [ExcludeFromCodeCoverage]
+    public class OktaGroupProfile : IEquatable<OktaGroupProfile>, IValidatableObject
+    {
+        /// <summary>
+        /// Initializes a new instance of the <see cref="OktaGroupProfile" /> class.
+        /// </summary>
+        public OktaGroupProfile() { }
+        /// <summary>
+        /// Initializes a new instance of the <see cref="OktaGroupProfile" /> class.
+        /// </summary>
+        /// <param name="name">name</param>
+        public OktaGroupProfile(string name = default(string))
+        {
+            this.Name = name;
+        }
+        
+        /// <summary>
+        /// Gets or Sets Name
+        /// </summary>
+        [DataMember(Name = "name", EmitDefaultValue = true)]
+        public string Name { get; set; }
+
+        /// <summary>
+        /// Returns the string presentation of the object
+        /// </summary>
+        /// <returns>String presentation of the object</returns>
+        public override string ToString()
+        {
+            StringBuilder sb = new StringBuilder();
+            sb.Append("class OktaGroupProfile {\n");
+            sb.Append("  Name: ").Append(Name).Append("\n");
+            sb.Append("}\n");
+            return sb.ToString();
+        }
+  
+        /// <summary>
+        /// Returns the JSON string presentation of the object
+        /// </summary>
+        /// <returns>JSON string presentation of the object</returns>
+        public virtual string ToJson()
+        {
+            return Newtonsoft.Json.JsonConvert.SerializeObject(this, Newtonsoft.Json.Formatting.Indented);
+        }
+
+        /// <summary>
+        /// Returns true if objects are equal
+        /// </summary>
+        /// <param name="input">Object to be compared</param>
+        /// <returns>Boolean</returns>
+        public override bool Equals(object input)
+        {
+            return this.Equals(input as OktaGroupProfile);
+        }
+
+        /// <summary>
+        /// Returns true if OktaGroupProfile instances are equal
+        /// </summary>
+        /// <param name="input">Instance of OktaGroupProfile to be compared</param>
+        /// <returns>Boolean</returns>
+        public bool Equals(OktaGroupProfile input)
+        {
+            if (input == null)
+                return false;
+
+            return 
+                (
+                    this.Name == input.Name ||
+                    (this.Name != null &&
+                    this.Name.Equals(input.Name))
+                );
+        }
+
+        /// <summary>
+        /// Gets the hash code
+        /// </summary>
+        /// <returns>Hash code</returns>
+        public override int GetHashCode()
+        {
+            unchecked // Overflow is fine, just wrap
+            {
+                int hashCode = 41;
+                if (this.Name != null)
+                    hashCode = (hashCode * 59) + this.Name.GetHashCode();
+                return hashCode;
+            }
+        }
+
+        /// <summary>
+        /// To validate all properties of the instance
+        /// </summary>
+        /// <param name="validationContext">Validation context</param>
+        /// <returns>Validation Result</returns>
+        IEnumerable<System.ComponentModel.DataAnnotations.ValidationResult> IValidatableObject.Validate(ValidationContext validationContext)
+        {
+            yield break;
+        }
+    }
+}
