@@ -1,5 +1,6 @@
 using System.Collections;
 using Calritro.ApiClients.PowerUsersPortalApi.Model;
+using Calritro.PowerUsersPortal.Shared.Models;
 using Calritro.PowerUsersPortal.Web.Wasm.Models;
 using Microsoft.AspNetCore.Components;
 using Radzen;

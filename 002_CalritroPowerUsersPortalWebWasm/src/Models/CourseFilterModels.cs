@@ -19,12 +19,3 @@ public class CourseFilterSearchModel
     public bool? Enabled { get; set; } = true;
     public bool? Visible { get; set; } = true;
 }
-
-/// <summary>
-/// A label and its numeric value, for check box lists built from an enum.
-/// </summary>
-public class TextValue
-{
-    public string Text { get; set; }
-    public int Value { get; set; }
-}
