@@ -3,6 +3,7 @@ using System.Net;
 using MatBlazor;
 
 using Satts.Components.DatabaseLogger;
+using ILogger = Satts.Components.DatabaseLogger.ILogger;
 
 namespace Calritro.PowerUsersPortal.Web.Wasm.Extensions;
 

@@ -12,6 +12,8 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Interfaces
 
         Task SetMatToast(Exception exception);
 
+        Task SetMatToast(string message);
+
         Task SetMatToast(string message, MatToastType matToast);
 
         Task SetMatToast(string message, MatToastType matToast, string matToastTitle);

@@ -1,6 +1,5 @@
 using Calritro.ApiClients.PowerUsersPortalApi.Model;
 using Calritro.PowerUsersPortal.Shared.Exceptions;
-using Calritro.PowerUsersPortal.Shared.Interfaces;
 using Calritro.PowerUsersPortal.Web.Wasm.Extensions;
 using MatBlazor;
 using Microsoft.AspNetCore.Components;

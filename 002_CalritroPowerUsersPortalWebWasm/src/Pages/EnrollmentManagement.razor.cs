@@ -1,6 +1,5 @@
 using Calritro.ApiClients.PowerUsersPortalApi.Api;
 using Calritro.ApiClients.PowerUsersPortalApi.Model;
-using Calritro.PowerUsersPortal.Shared.Interfaces;
 using Calritro.PowerUsersPortal.Web.Wasm.Extensions;
 using Calritro.PowerUsersPortal.Web.Wasm.Pages.BaseClasses;
 using MatBlazor;

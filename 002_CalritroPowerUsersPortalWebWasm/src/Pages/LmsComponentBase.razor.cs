@@ -5,7 +5,6 @@ using Calritro.PowerUsersPortal.Shared.Enums;
 using Calritro.PowerUsersPortal.Shared.Extensions;
 using Calritro.PowerUsersPortal.Shared.Security;
 using Calritro.PowerUsersPortal.Web.Wasm.Components;
-using Calritro.PowerUsersPortal.Web.Wasm.Constants;
 using Calritro.PowerUsersPortal.Web.Wasm.Extensions;
 using Calritro.PowerUsersPortal.Web.Wasm.Interfaces;
 using Microsoft.AspNetCore.Components;

@@ -4,7 +4,6 @@ using Calritro.ApiClients.PowerUsersPortalApi.Model;
 using Calritro.PowerUsersPortal.Shared.Enums;
 using Calritro.PowerUsersPortal.Shared.Extensions;
 using Calritro.PowerUsersPortal.Web.Wasm.Components;
-using Calritro.PowerUsersPortal.Web.Wasm.Constants;
 using Calritro.PowerUsersPortal.Web.Wasm.Enums;
 using Calritro.PowerUsersPortal.Web.Wasm.Extensions;
 using Calritro.PowerUsersPortal.Web.Wasm.Interfaces;

@@ -8,7 +8,6 @@ using Calritro.PowerUsersPortal.Web.Wasm.Models;
 using MatBlazor;
 using Calritro.PowerUsersPortal.Web.Wasm.Extensions;
 using Radzen.Blazor;
-using Calritro.PowerUsersPortal.Web.Wasm.Helpers.JsonHelpers;
 using Calritro.ApiClients.PowerUsersPortalApi.Client;
 
 namespace Calritro.PowerUsersPortal.Web.Wasm.Pages

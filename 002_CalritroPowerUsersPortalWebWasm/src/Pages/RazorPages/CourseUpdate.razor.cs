@@ -7,7 +7,6 @@ using Calritro.ApiClients.PowerUsersPortalApi.Model;
 using Calritro.PowerUsersPortal.Web.Wasm.Components;
 using Calritro.PowerUsersPortal.Shared.Models;
 using Calritro.PowerUsersPortal.Shared.Models.Course;
-using Calritro.PowerUsersPortal.Shared.Services;
 using MatBlazor;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Authorization;

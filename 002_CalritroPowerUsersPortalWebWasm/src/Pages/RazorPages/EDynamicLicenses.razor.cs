@@ -6,10 +6,8 @@ using System.Linq;
 using System.Linq.Expressions;
 using MatBlazor;
 using System.Threading.Tasks;
-using Calritro.PowerUsersPortal.Web.Wasm.Utility;
 using Calritro.ApiClients.PowerUsersPortalApi.Model;
 using System;
-using Calritro.PowerUsersPortal.Web.Wasm.Services;
 
 namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages;
 

@@ -1,7 +1,5 @@
 using Calritro.ApiClients.PowerUsersPortalApi.Model;
-using Calritro.PowerUsersPortal.Shared.Constants;
 using Calritro.PowerUsersPortal.Shared.Security;
-using Calritro.PowerUsersPortal.Web.Wasm.ViewModels;
 
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Forms;

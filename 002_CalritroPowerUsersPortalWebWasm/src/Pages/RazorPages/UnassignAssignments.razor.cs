@@ -1,8 +1,6 @@
 using MatBlazor;
 using Calritro.ApiClients.PowerUsersPortalApi.Model;
 using Calritro.PowerUsersPortal.Web.Wasm.Models;
-using Calritro.PowerUsersPortal.Web.Wasm.Security;
-using Calritro.PowerUsersPortal.Shared.DbModels;
 using Calritro.PowerUsersPortal.Shared.Models;
 using Calritro.PowerUsersPortal.Shared.Security;
 using Microsoft.AspNetCore.Components;

@@ -8,7 +8,6 @@ using Calritro.PowerUsersPortal.Shared.Enums;
 using Blazored.SessionStorage;
 using Microsoft.AspNetCore.Components.Authorization;
 using Calritro.PowerUsersPortal.Web.Wasm.Components;
-using Calritro.PowerUsersPortal.Web.Wasm.Shared.MarkupParsers;
 using Microsoft.AspNetCore.Components.Web;
 using System.Linq;
 using System.Linq.Expressions;
