@@ -348,4 +348,12 @@ namespace Calritro.ApiClients.PowerUsersPortalApi.Api
         System.Threading.Tasks.Task<ApiResponse<List<IdAndNamePair>>> ApiEDynamicLicensesLicenseeTypesGetWithHttpInfoAsync(LmsEnvironment? lmsEnvironment = default(LmsEnvironment?), CancellationToken cancellationToken = default(CancellationToken));
         #endregion Asynchronous Operations
     }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEDynamicLicensesApi : IEDynamicLicensesApiSync, IEDynamicLicensesApiAsync
+    {
+
+    }
 }

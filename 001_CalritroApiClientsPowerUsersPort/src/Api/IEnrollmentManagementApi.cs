@@ -172,4 +172,12 @@ namespace Calritro.ApiClients.PowerUsersPortalApi.Api
         System.Threading.Tasks.Task<ApiResponse<List<ZdUser>>> ApiEnrollmentManagementUsersGetWithHttpInfoAsync(string? orgId = default(string?), string? filter = default(string?), CancellationToken cancellationToken = default(CancellationToken));
         #endregion Asynchronous Operations
     }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IEnrollmentManagementApi : IEnrollmentManagementApiSync, IEnrollmentManagementApiAsync
+    {
+
+    }
 }

@@ -62,4 +62,12 @@ namespace Calritro.ApiClients.PowerUsersPortalApi.Api
         System.Threading.Tasks.Task<ApiResponse<InternalUsersResultModel>> ApiInternalUserInternalUsersGetWithHttpInfoAsync(string? searchText = default(string?), int? page = default(int?), int? pageSize = default(int?), CancellationToken cancellationToken = default(CancellationToken));
         #endregion Asynchronous Operations
     }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IInternalUserApi : IInternalUserApiSync, IInternalUserApiAsync
+    {
+
+    }
 }

@@ -342,4 +342,12 @@ namespace Calritro.ApiClients.PowerUsersPortalApi.Api
         System.Threading.Tasks.Task<ApiResponse<OwInvalidUsersResultModel>> ApiInvalidOrgUserOwInvalidUsersGetWithHttpInfoAsync(string? searchText = default(string?), int? page = default(int?), int? pageSize = default(int?), CancellationToken cancellationToken = default(CancellationToken));
         #endregion Asynchronous Operations
     }
+
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface IInvalidOrgUserApi : IInvalidOrgUserApiSync, IInvalidOrgUserApiAsync
+    {
+
+    }
 }

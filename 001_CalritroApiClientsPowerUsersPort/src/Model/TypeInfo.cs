@@ -1602,7 +1602,7 @@ namespace Calritro.ApiClients.PowerUsersPortalApi.Model
                     this.TypeInitializer.Equals(input.TypeInitializer))
                 ) && 
                 (
-                    this.TypeHandle == input.TypeHandle ||
+                    this.TypeHandle.Equals(input.TypeHandle) ||
                     (this.TypeHandle != null &&
                     this.TypeHandle.Equals(input.TypeHandle))
                 ) && 

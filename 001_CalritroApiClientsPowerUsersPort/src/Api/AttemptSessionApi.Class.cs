@@ -1,0 +1,499 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Calritro.ApiClients.PowerUsersPortalApi.Client;
+using Calritro.ApiClients.PowerUsersPortalApi.Model;
+
+namespace Calritro.ApiClients.PowerUsersPortalApi.Api
+{
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    [ExcludeFromCodeCoverage]
+    public class AttemptSessionApi : IDisposable, IAttemptSessionApi, IAttemptSessionApiSync, Calritro.ApiClients.PowerUsersPortalApi.Client.IApiAccessor, IAttemptSessionApiAsync
+    {
+        private Calritro.ApiClients.PowerUsersPortalApi.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="AttemptSessionApi"/> class
+        /// using Configuration.Default
+        /// </summary>
+        public AttemptSessionApi() : this((string)null)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="AttemptSessionApi"/> class.
+        /// </summary>
+        /// <param name="basePath">The target service's base path in URL format.</param>
+        public AttemptSessionApi(string basePath)
+        {
+            this.Configuration = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.MergeConfigurations(
+                Calritro.ApiClients.PowerUsersPortalApi.Client.GlobalConfiguration.Instance,
+                new Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration { BasePath = basePath }
+            );
+            this.ApiClient = new Calritro.ApiClients.PowerUsersPortalApi.Client.ApiClient(this.Configuration.BasePath);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="AttemptSessionApi"/> class
+        /// using Configuration object
+        /// </summary>
+        /// <param name="configuration">An instance of Configuration</param>
+        /// <exception cref="System.ArgumentNullException"></exception>
+        public AttemptSessionApi(Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration configuration)
+        {
+            if (configuration == null) throw new System.ArgumentNullException("configuration");
+
+            this.Configuration = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.MergeConfigurations(
+                Calritro.ApiClients.PowerUsersPortalApi.Client.GlobalConfiguration.Instance,
+                configuration
+            );
+            this.ApiClient = new Calritro.ApiClients.PowerUsersPortalApi.Client.ApiClient(Configuration.BasePath);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            ExceptionFactory = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="AttemptSessionApi"/> class
+        /// using an existing HttpClient.
+        /// </summary>
+        /// <param name="client">The HttpClient to send requests with.</param>
+        /// <param name="handler">The handler the HttpClient was created with (optional).</param>
+        public AttemptSessionApi(System.Net.Http.HttpClient client, System.Net.Http.HttpClientHandler handler = null) : this(client, (string) null, handler) {}
+
+        /// <summary>
+        /// Builds its own configuration from basePath and the global settings, then wraps the given
+        /// HttpClient.
+        /// </summary>
+        public AttemptSessionApi(System.Net.Http.HttpClient client, string basePath, System.Net.Http.HttpClientHandler handler = null)
+        {
+            if (client == null) throw new System.ArgumentNullException("client");
+
+            this.Configuration = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.MergeConfigurations(
+                Calritro.ApiClients.PowerUsersPortalApi.Client.GlobalConfiguration.Instance,
+                new Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration { BasePath = basePath }
+            );
+            this.ApiClient = new Calritro.ApiClients.PowerUsersPortalApi.Client.ApiClient(client, Configuration.BasePath, handler);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            ExceptionFactory = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Like the basePath overload, but the caller's configuration is merged with the global
+        /// one.
+        /// </summary>
+        public AttemptSessionApi(System.Net.Http.HttpClient client,
+            Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration configuration, System.Net.Http.HttpClientHandler handler = null)
+        {
+            if (configuration == null) throw new System.ArgumentNullException("configuration");
+            if (client == null) throw new System.ArgumentNullException("client");
+
+            this.Configuration = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.MergeConfigurations(
+                Calritro.ApiClients.PowerUsersPortalApi.Client.GlobalConfiguration.Instance,
+                configuration
+            );
+            this.ApiClient = new Calritro.ApiClients.PowerUsersPortalApi.Client.ApiClient(client, Configuration.BasePath, handler);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            ExceptionFactory = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="AttemptSessionApi"/> class
+        /// using a Configuration object and client instance.
+        /// </summary>
+        /// <param name="client">The client interface for synchronous API access.</param>
+        /// <param name="asyncClient">The client interface for asynchronous API access.</param>
+        /// <param name="configuration">The configuration object.</param>
+        public AttemptSessionApi(Calritro.ApiClients.PowerUsersPortalApi.Client.ISynchronousClient client,Calritro.ApiClients.PowerUsersPortalApi.Client.IAsynchronousClient asyncClient, Calritro.ApiClients.PowerUsersPortalApi.Client.IWasmReadableConfiguration configuration)
+        {
+            if (client == null) throw new System.ArgumentNullException("client");
+            if (asyncClient == null) throw new System.ArgumentNullException("asyncClient");
+            if (configuration == null) throw new System.ArgumentNullException("configuration");
+
+            this.Client = client;
+            this.AsynchronousClient = asyncClient;
+            this.Configuration = configuration;
+            this.ExceptionFactory = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Disposes resources if they were created by us
+        /// </summary>
+        public void Dispose()
+        {
+            this.ApiClient?.Dispose();
+        }
+
+        /// <summary>
+        /// Holds the ApiClient if created
+        /// </summary>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.ApiClient ApiClient { get; set; } = null;
+
+        /// <summary>
+        /// The client for accessing this underlying API asynchronously.
+        /// </summary>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
+
+        /// <summary>
+        /// The client for accessing this underlying API synchronously.
+        /// </summary>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.ISynchronousClient Client { get; set; }
+
+        /// <summary>
+        /// Gets the base path of the API client.
+        /// </summary>
+        /// <value>The base path</value>
+        public String GetBasePath()
+        {
+            return this.Configuration.BasePath;
+        }
+
+        /// <summary>
+        /// Gets or sets the configuration object
+        /// </summary>
+        /// <value>An instance of the Configuration</value>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.IWasmReadableConfiguration Configuration { get; set; }
+
+        /// <summary>
+        /// Provides a factory method hook for the creation of exceptions.
+        /// </summary>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.ExceptionFactory ExceptionFactory
+        {
+            get
+            {
+                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
+                {
+                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
+                }
+                return _exceptionFactory;
+            }
+            set { _exceptionFactory = value; }
+        }
+
+        /// <summary>
+        /// Updates one attempt session. lmsEnvironment and realm choose the target tenant, and
+        /// initials go with the request as the identity of the acting user.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="lmsEnvironment"> (optional)</param>
+        /// <param name="realm"> (optional)</param>
+        /// <param name="initials"> (optional)</param>
+        /// <param name="lMSAPIDTOAttemptSessionUserEnrollmentDTO"> (optional)</param>
+        /// <returns>AttemptSessionEntity</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Model.AttemptSessionEntity ApiAttemptSessionAttemptSessionPut(Calritro.ApiClients.PowerUsersPortalApi.Model.LmsEnvironment? lmsEnvironment = default(Calritro.ApiClients.PowerUsersPortalApi.Model.LmsEnvironment?), int? realm = default(int?), string initials = default(string), Calritro.ApiClients.PowerUsersPortalApi.Model.LMSAPIDTOAttemptSessionUserEnrollmentDTO lMSAPIDTOAttemptSessionUserEnrollmentDTO = default(Calritro.ApiClients.PowerUsersPortalApi.Model.LMSAPIDTOAttemptSessionUserEnrollmentDTO))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.AttemptSessionEntity> localVarResponse = ApiAttemptSessionAttemptSessionPutWithHttpInfo(lmsEnvironment, realm, initials, lMSAPIDTOAttemptSessionUserEnrollmentDTO);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Updates one attempt session. lmsEnvironment and realm choose the target tenant, and
+        /// initials go with the request as the identity of the acting user.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="lmsEnvironment"> (optional)</param>
+        /// <param name="realm"> (optional)</param>
+        /// <param name="initials"> (optional)</param>
+        /// <param name="lMSAPIDTOAttemptSessionUserEnrollmentDTO"> (optional)</param>
+        /// <returns>ApiResponse of AttemptSessionEntity</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.AttemptSessionEntity> ApiAttemptSessionAttemptSessionPutWithHttpInfo(Calritro.ApiClients.PowerUsersPortalApi.Model.LmsEnvironment? lmsEnvironment = default(Calritro.ApiClients.PowerUsersPortalApi.Model.LmsEnvironment?), int? realm = default(int?), string initials = default(string), Calritro.ApiClients.PowerUsersPortalApi.Model.LMSAPIDTOAttemptSessionUserEnrollmentDTO lMSAPIDTOAttemptSessionUserEnrollmentDTO = default(Calritro.ApiClients.PowerUsersPortalApi.Model.LMSAPIDTOAttemptSessionUserEnrollmentDTO))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json",
+                "text/json",
+                "application/_*+json"
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (lmsEnvironment != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "lmsEnvironment", lmsEnvironment));
+            if (realm != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "realm", realm));
+            if (initials != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "initials", initials));
+            localVarRequestOptions.Data = lMSAPIDTOAttemptSessionUserEnrollmentDTO;
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Put<Calritro.ApiClients.PowerUsersPortalApi.Model.AttemptSessionEntity>("/api/AttemptSession/AttemptSession", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiAttemptSessionAttemptSessionPut", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Updates one attempt session. lmsEnvironment and realm choose the target tenant, and
+        /// initials go with the request as the identity of the acting user.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="lmsEnvironment"> (optional)</param>
+        /// <param name="realm"> (optional)</param>
+        /// <param name="initials"> (optional)</param>
+        /// <param name="lMSAPIDTOAttemptSessionUserEnrollmentDTO"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of AttemptSessionEntity</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Model.AttemptSessionEntity> ApiAttemptSessionAttemptSessionPutAsync(Calritro.ApiClients.PowerUsersPortalApi.Model.LmsEnvironment? lmsEnvironment = default(Calritro.ApiClients.PowerUsersPortalApi.Model.LmsEnvironment?), int? realm = default(int?), string initials = default(string), Calritro.ApiClients.PowerUsersPortalApi.Model.LMSAPIDTOAttemptSessionUserEnrollmentDTO lMSAPIDTOAttemptSessionUserEnrollmentDTO = default(Calritro.ApiClients.PowerUsersPortalApi.Model.LMSAPIDTOAttemptSessionUserEnrollmentDTO), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.AttemptSessionEntity> localVarResponse = await ApiAttemptSessionAttemptSessionPutWithHttpInfoAsync(lmsEnvironment, realm, initials, lMSAPIDTOAttemptSessionUserEnrollmentDTO, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Updates one attempt session. lmsEnvironment and realm choose the target tenant, and
+        /// initials go with the request as the identity of the acting user.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="lmsEnvironment"> (optional)</param>
+        /// <param name="realm"> (optional)</param>
+        /// <param name="initials"> (optional)</param>
+        /// <param name="lMSAPIDTOAttemptSessionUserEnrollmentDTO"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (AttemptSessionEntity)</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.AttemptSessionEntity>> ApiAttemptSessionAttemptSessionPutWithHttpInfoAsync(Calritro.ApiClients.PowerUsersPortalApi.Model.LmsEnvironment? lmsEnvironment = default(Calritro.ApiClients.PowerUsersPortalApi.Model.LmsEnvironment?), int? realm = default(int?), string initials = default(string), Calritro.ApiClients.PowerUsersPortalApi.Model.LMSAPIDTOAttemptSessionUserEnrollmentDTO lMSAPIDTOAttemptSessionUserEnrollmentDTO = default(Calritro.ApiClients.PowerUsersPortalApi.Model.LMSAPIDTOAttemptSessionUserEnrollmentDTO), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+                "application/json",
+                "text/json",
+                "application/_*+json"
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (lmsEnvironment != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "lmsEnvironment", lmsEnvironment));
+            if (realm != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "realm", realm));
+            if (initials != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "initials", initials));
+            localVarRequestOptions.Data = lMSAPIDTOAttemptSessionUserEnrollmentDTO;
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.PutAsync<Calritro.ApiClients.PowerUsersPortalApi.Model.AttemptSessionEntity>("/api/AttemptSession/AttemptSession", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiAttemptSessionAttemptSessionPut", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Lists attempt sessions. userId, enrollmentId and the date range narrow the list, and a
+        /// null value leaves that filter out. startDate and endDate are DateTimeOffset, so the
+        /// offset is sent as well.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="lmsEnvironment"> (optional)</param>
+        /// <param name="realm"> (optional)</param>
+        /// <param name="userId"> (optional)</param>
+        /// <param name="enrollmentId"> (optional)</param>
+        /// <param name="startDate"> (optional)</param>
+        /// <param name="endDate"> (optional)</param>
+        /// <returns>List<LMSAPIDTOAttemptSessionUserEnrollmentDTO></returns>
+        public List<Calritro.ApiClients.PowerUsersPortalApi.Model.LMSAPIDTOAttemptSessionUserEnrollmentDTO> ApiAttemptSessionAttemptSessionsGet(Calritro.ApiClients.PowerUsersPortalApi.Model.LmsEnvironment? lmsEnvironment = default(Calritro.ApiClients.PowerUsersPortalApi.Model.LmsEnvironment?), int? realm = default(int?), int? userId = default(int?), Guid? enrollmentId = default(Guid?), DateTimeOffset? startDate = default(DateTimeOffset?), DateTimeOffset? endDate = default(DateTimeOffset?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<List<Calritro.ApiClients.PowerUsersPortalApi.Model.LMSAPIDTOAttemptSessionUserEnrollmentDTO>> localVarResponse = ApiAttemptSessionAttemptSessionsGetWithHttpInfo(lmsEnvironment, realm, userId, enrollmentId, startDate, endDate);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Lists attempt sessions. userId, enrollmentId and the date range narrow the list, and a
+        /// null value leaves that filter out. startDate and endDate are DateTimeOffset, so the
+        /// offset is sent as well.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="lmsEnvironment"> (optional)</param>
+        /// <param name="realm"> (optional)</param>
+        /// <param name="userId"> (optional)</param>
+        /// <param name="enrollmentId"> (optional)</param>
+        /// <param name="startDate"> (optional)</param>
+        /// <param name="endDate"> (optional)</param>
+        /// <returns>ApiResponse of List<LMSAPIDTOAttemptSessionUserEnrollmentDTO></returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<List<Calritro.ApiClients.PowerUsersPortalApi.Model.LMSAPIDTOAttemptSessionUserEnrollmentDTO>> ApiAttemptSessionAttemptSessionsGetWithHttpInfo(Calritro.ApiClients.PowerUsersPortalApi.Model.LmsEnvironment? lmsEnvironment = default(Calritro.ApiClients.PowerUsersPortalApi.Model.LmsEnvironment?), int? realm = default(int?), int? userId = default(int?), Guid? enrollmentId = default(Guid?), DateTimeOffset? startDate = default(DateTimeOffset?), DateTimeOffset? endDate = default(DateTimeOffset?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (lmsEnvironment != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "lmsEnvironment", lmsEnvironment));
+            if (realm != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "realm", realm));
+            if (userId != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "userId", userId));
+            if (enrollmentId != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "enrollmentId", enrollmentId));
+            if (startDate != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "startDate", startDate));
+            if (endDate != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "endDate", endDate));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<List<Calritro.ApiClients.PowerUsersPortalApi.Model.LMSAPIDTOAttemptSessionUserEnrollmentDTO>>("/api/AttemptSession/AttemptSessions", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiAttemptSessionAttemptSessionsGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Lists attempt sessions. userId, enrollmentId and the date range narrow the list, and a
+        /// null value leaves that filter out. startDate and endDate are DateTimeOffset, so the
+        /// offset is sent as well.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="lmsEnvironment"> (optional)</param>
+        /// <param name="realm"> (optional)</param>
+        /// <param name="userId"> (optional)</param>
+        /// <param name="enrollmentId"> (optional)</param>
+        /// <param name="startDate"> (optional)</param>
+        /// <param name="endDate"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of List<LMSAPIDTOAttemptSessionUserEnrollmentDTO></returns>
+        public async System.Threading.Tasks.Task<List<Calritro.ApiClients.PowerUsersPortalApi.Model.LMSAPIDTOAttemptSessionUserEnrollmentDTO>> ApiAttemptSessionAttemptSessionsGetAsync(Calritro.ApiClients.PowerUsersPortalApi.Model.LmsEnvironment? lmsEnvironment = default(Calritro.ApiClients.PowerUsersPortalApi.Model.LmsEnvironment?), int? realm = default(int?), int? userId = default(int?), Guid? enrollmentId = default(Guid?), DateTimeOffset? startDate = default(DateTimeOffset?), DateTimeOffset? endDate = default(DateTimeOffset?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<List<Calritro.ApiClients.PowerUsersPortalApi.Model.LMSAPIDTOAttemptSessionUserEnrollmentDTO>> localVarResponse = await ApiAttemptSessionAttemptSessionsGetWithHttpInfoAsync(lmsEnvironment, realm, userId, enrollmentId, startDate, endDate, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Lists attempt sessions. userId, enrollmentId and the date range narrow the list, and a
+        /// null value leaves that filter out. startDate and endDate are DateTimeOffset, so the
+        /// offset is sent as well.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="lmsEnvironment"> (optional)</param>
+        /// <param name="realm"> (optional)</param>
+        /// <param name="userId"> (optional)</param>
+        /// <param name="enrollmentId"> (optional)</param>
+        /// <param name="startDate"> (optional)</param>
+        /// <param name="endDate"> (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (List<LMSAPIDTOAttemptSessionUserEnrollmentDTO>)</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<List<Calritro.ApiClients.PowerUsersPortalApi.Model.LMSAPIDTOAttemptSessionUserEnrollmentDTO>>> ApiAttemptSessionAttemptSessionsGetWithHttpInfoAsync(Calritro.ApiClients.PowerUsersPortalApi.Model.LmsEnvironment? lmsEnvironment = default(Calritro.ApiClients.PowerUsersPortalApi.Model.LmsEnvironment?), int? realm = default(int?), int? userId = default(int?), Guid? enrollmentId = default(Guid?), DateTimeOffset? startDate = default(DateTimeOffset?), DateTimeOffset? endDate = default(DateTimeOffset?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (lmsEnvironment != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "lmsEnvironment", lmsEnvironment));
+            if (realm != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "realm", realm));
+            if (userId != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "userId", userId));
+            if (enrollmentId != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "enrollmentId", enrollmentId));
+            if (startDate != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "startDate", startDate));
+            if (endDate != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "endDate", endDate));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.GetAsync<List<Calritro.ApiClients.PowerUsersPortalApi.Model.LMSAPIDTOAttemptSessionUserEnrollmentDTO>>("/api/AttemptSession/AttemptSessions", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiAttemptSessionAttemptSessionsGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+    }
+}

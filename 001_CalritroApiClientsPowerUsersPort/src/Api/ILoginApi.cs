@@ -1,0 +1,10 @@
+namespace Calritro.ApiClients.PowerUsersPortalApi.Api
+{
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    public interface ILoginApi : ILoginApiSync, ILoginApiAsync
+    {
+
+    }
+}

@@ -1,0 +1,1255 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Net.Http;
+using System.Threading;
+using System.Threading.Tasks;
+using Calritro.ApiClients.PowerUsersPortalApi.Client;
+using Calritro.ApiClients.PowerUsersPortalApi.Model;
+
+namespace Calritro.ApiClients.PowerUsersPortalApi.Api
+{
+    /// <summary>
+    /// Represents a collection of functions to interact with the API endpoints
+    /// </summary>
+    [ExcludeFromCodeCoverage]
+    public class InvalidOrgUserApi : IDisposable, IInvalidOrgUserApi, IInvalidOrgUserApiSync, Calritro.ApiClients.PowerUsersPortalApi.Client.IApiAccessor, IInvalidOrgUserApiAsync
+    {
+        private Calritro.ApiClients.PowerUsersPortalApi.Client.ExceptionFactory _exceptionFactory = (name, response) => null;
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="InvalidOrgUserApi"/> class
+        /// using Configuration.Default
+        /// </summary>
+        public InvalidOrgUserApi() : this((string)null)
+        {
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="InvalidOrgUserApi"/> class.
+        /// </summary>
+        /// <param name="basePath">The target service's base path in URL format.</param>
+        public InvalidOrgUserApi(string basePath)
+        {
+            this.Configuration = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.MergeConfigurations(
+                Calritro.ApiClients.PowerUsersPortalApi.Client.GlobalConfiguration.Instance,
+                new Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration { BasePath = basePath }
+            );
+            this.ApiClient = new Calritro.ApiClients.PowerUsersPortalApi.Client.ApiClient(this.Configuration.BasePath);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            this.ExceptionFactory = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="InvalidOrgUserApi"/> class
+        /// using Configuration object
+        /// </summary>
+        /// <param name="configuration">An instance of Configuration</param>
+        /// <exception cref="System.ArgumentNullException"></exception>
+        public InvalidOrgUserApi(Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration configuration)
+        {
+            if (configuration == null) throw new System.ArgumentNullException("configuration");
+
+            this.Configuration = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.MergeConfigurations(
+                Calritro.ApiClients.PowerUsersPortalApi.Client.GlobalConfiguration.Instance,
+                configuration
+            );
+            this.ApiClient = new Calritro.ApiClients.PowerUsersPortalApi.Client.ApiClient(Configuration.BasePath);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            ExceptionFactory = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="InvalidOrgUserApi"/> class
+        /// using an existing HttpClient.
+        /// </summary>
+        /// <param name="client">The HttpClient to send requests with.</param>
+        /// <param name="handler">The handler the HttpClient was created with (optional).</param>
+        public InvalidOrgUserApi(System.Net.Http.HttpClient client, System.Net.Http.HttpClientHandler handler = null) : this(client, (string) null, handler) {}
+
+        /// <summary>
+        /// Builds its own configuration from basePath and the global settings, then wraps the given
+        /// HttpClient.
+        /// </summary>
+        public InvalidOrgUserApi(System.Net.Http.HttpClient client, string basePath, System.Net.Http.HttpClientHandler handler = null)
+        {
+            if (client == null) throw new System.ArgumentNullException("client");
+
+            this.Configuration = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.MergeConfigurations(
+                Calritro.ApiClients.PowerUsersPortalApi.Client.GlobalConfiguration.Instance,
+                new Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration { BasePath = basePath }
+            );
+            this.ApiClient = new Calritro.ApiClients.PowerUsersPortalApi.Client.ApiClient(client, Configuration.BasePath, handler);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            ExceptionFactory = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Like the basePath overload, but the caller's configuration is merged with the global
+        /// one.
+        /// </summary>
+        public InvalidOrgUserApi(System.Net.Http.HttpClient client,
+            Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration configuration, System.Net.Http.HttpClientHandler handler = null)
+        {
+            if (configuration == null) throw new System.ArgumentNullException("configuration");
+            if (client == null) throw new System.ArgumentNullException("client");
+
+            this.Configuration = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.MergeConfigurations(
+                Calritro.ApiClients.PowerUsersPortalApi.Client.GlobalConfiguration.Instance,
+                configuration
+            );
+            this.ApiClient = new Calritro.ApiClients.PowerUsersPortalApi.Client.ApiClient(client, Configuration.BasePath, handler);
+            this.Client = this.ApiClient;
+            this.AsynchronousClient = this.ApiClient;
+            ExceptionFactory = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Initializes a new instance of the <see cref="InvalidOrgUserApi"/> class
+        /// using a Configuration object and client instance.
+        /// </summary>
+        /// <param name="client">The client interface for synchronous API access.</param>
+        /// <param name="asyncClient">The client interface for asynchronous API access.</param>
+        /// <param name="configuration">The configuration object.</param>
+        public InvalidOrgUserApi(Calritro.ApiClients.PowerUsersPortalApi.Client.ISynchronousClient client,Calritro.ApiClients.PowerUsersPortalApi.Client.IAsynchronousClient asyncClient, Calritro.ApiClients.PowerUsersPortalApi.Client.IWasmReadableConfiguration configuration)
+        {
+            if (client == null) throw new System.ArgumentNullException("client");
+            if (asyncClient == null) throw new System.ArgumentNullException("asyncClient");
+            if (configuration == null) throw new System.ArgumentNullException("configuration");
+
+            this.Client = client;
+            this.AsynchronousClient = asyncClient;
+            this.Configuration = configuration;
+            this.ExceptionFactory = Calritro.ApiClients.PowerUsersPortalApi.Client.Configuration.DefaultExceptionFactory;
+        }
+
+        /// <summary>
+        /// Disposes resources if they were created by us
+        /// </summary>
+        public void Dispose()
+        {
+            this.ApiClient?.Dispose();
+        }
+
+        /// <summary>
+        /// Holds the ApiClient if created
+        /// </summary>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.ApiClient ApiClient { get; set; } = null;
+
+        /// <summary>
+        /// The client for accessing this underlying API asynchronously.
+        /// </summary>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.IAsynchronousClient AsynchronousClient { get; set; }
+
+        /// <summary>
+        /// The client for accessing this underlying API synchronously.
+        /// </summary>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.ISynchronousClient Client { get; set; }
+
+        /// <summary>
+        /// Gets the base path of the API client.
+        /// </summary>
+        /// <value>The base path</value>
+        public String GetBasePath()
+        {
+            return this.Configuration.BasePath;
+        }
+
+        /// <summary>
+        /// Gets or sets the configuration object
+        /// </summary>
+        /// <value>An instance of the Configuration</value>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.IWasmReadableConfiguration Configuration { get; set; }
+
+        /// <summary>
+        /// Provides a factory method hook for the creation of exceptions.
+        /// </summary>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.ExceptionFactory ExceptionFactory
+        {
+            get
+            {
+                if (_exceptionFactory != null && _exceptionFactory.GetInvocationList().Length > 1)
+                {
+                    throw new InvalidOperationException("Multicast delegate for ExceptionFactory is unsupported.");
+                }
+                return _exceptionFactory;
+            }
+            set { _exceptionFactory = value; }
+        }
+
+        /// <summary>
+        /// Gets a list of all ALA invalid orgs if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <returns>AlaInvalidOrgsResultModel</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Model.AlaInvalidOrgsResultModel ApiInvalidOrgUserAlaInvalidOrgsGet(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.AlaInvalidOrgsResultModel> localVarResponse = ApiInvalidOrgUserAlaInvalidOrgsGetWithHttpInfo(searchText, page, pageSize);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets a list of all ALA invalid orgs if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <returns>ApiResponse of AlaInvalidOrgsResultModel</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.AlaInvalidOrgsResultModel> ApiInvalidOrgUserAlaInvalidOrgsGetWithHttpInfo(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (searchText != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "searchText", searchText));
+            if (page != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "page", page));
+            if (pageSize != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "pageSize", pageSize));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<Calritro.ApiClients.PowerUsersPortalApi.Model.AlaInvalidOrgsResultModel>("/api/InvalidOrgUser/AlaInvalidOrgs", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiInvalidOrgUserAlaInvalidOrgsGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets a list of all ALA invalid orgs if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of AlaInvalidOrgsResultModel</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Model.AlaInvalidOrgsResultModel> ApiInvalidOrgUserAlaInvalidOrgsGetAsync(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.AlaInvalidOrgsResultModel> localVarResponse = await ApiInvalidOrgUserAlaInvalidOrgsGetWithHttpInfoAsync(searchText, page, pageSize, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets a list of all ALA invalid orgs if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (AlaInvalidOrgsResultModel)</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.AlaInvalidOrgsResultModel>> ApiInvalidOrgUserAlaInvalidOrgsGetWithHttpInfoAsync(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (searchText != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "searchText", searchText));
+            if (page != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "page", page));
+            if (pageSize != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "pageSize", pageSize));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Calritro.ApiClients.PowerUsersPortalApi.Model.AlaInvalidOrgsResultModel>("/api/InvalidOrgUser/AlaInvalidOrgs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiInvalidOrgUserAlaInvalidOrgsGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets a list of all ALA invalid users if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <returns>AlaInvalidUsersResultModel</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Model.AlaInvalidUsersResultModel ApiInvalidOrgUserAlaInvalidUsersGet(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.AlaInvalidUsersResultModel> localVarResponse = ApiInvalidOrgUserAlaInvalidUsersGetWithHttpInfo(searchText, page, pageSize);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets a list of all ALA invalid users if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <returns>ApiResponse of AlaInvalidUsersResultModel</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.AlaInvalidUsersResultModel> ApiInvalidOrgUserAlaInvalidUsersGetWithHttpInfo(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (searchText != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "searchText", searchText));
+            if (page != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "page", page));
+            if (pageSize != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "pageSize", pageSize));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<Calritro.ApiClients.PowerUsersPortalApi.Model.AlaInvalidUsersResultModel>("/api/InvalidOrgUser/AlaInvalidUsers", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiInvalidOrgUserAlaInvalidUsersGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets a list of all ALA invalid users if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of AlaInvalidUsersResultModel</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Model.AlaInvalidUsersResultModel> ApiInvalidOrgUserAlaInvalidUsersGetAsync(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.AlaInvalidUsersResultModel> localVarResponse = await ApiInvalidOrgUserAlaInvalidUsersGetWithHttpInfoAsync(searchText, page, pageSize, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets a list of all ALA invalid users if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (AlaInvalidUsersResultModel)</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.AlaInvalidUsersResultModel>> ApiInvalidOrgUserAlaInvalidUsersGetWithHttpInfoAsync(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (searchText != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "searchText", searchText));
+            if (page != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "page", page));
+            if (pageSize != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "pageSize", pageSize));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Calritro.ApiClients.PowerUsersPortalApi.Model.AlaInvalidUsersResultModel>("/api/InvalidOrgUser/AlaInvalidUsers", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiInvalidOrgUserAlaInvalidUsersGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets a list of all LMS invalid orgs if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <returns>LmsInvalidOrgsResultModel</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Model.LmsInvalidOrgsResultModel ApiInvalidOrgUserLmsInvalidOrgsGet(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.LmsInvalidOrgsResultModel> localVarResponse = ApiInvalidOrgUserLmsInvalidOrgsGetWithHttpInfo(searchText, page, pageSize);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets a list of all LMS invalid orgs if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <returns>ApiResponse of LmsInvalidOrgsResultModel</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.LmsInvalidOrgsResultModel> ApiInvalidOrgUserLmsInvalidOrgsGetWithHttpInfo(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (searchText != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "searchText", searchText));
+            if (page != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "page", page));
+            if (pageSize != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "pageSize", pageSize));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<Calritro.ApiClients.PowerUsersPortalApi.Model.LmsInvalidOrgsResultModel>("/api/InvalidOrgUser/LmsInvalidOrgs", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiInvalidOrgUserLmsInvalidOrgsGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets a list of all LMS invalid orgs if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of LmsInvalidOrgsResultModel</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Model.LmsInvalidOrgsResultModel> ApiInvalidOrgUserLmsInvalidOrgsGetAsync(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.LmsInvalidOrgsResultModel> localVarResponse = await ApiInvalidOrgUserLmsInvalidOrgsGetWithHttpInfoAsync(searchText, page, pageSize, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets a list of all LMS invalid orgs if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (LmsInvalidOrgsResultModel)</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.LmsInvalidOrgsResultModel>> ApiInvalidOrgUserLmsInvalidOrgsGetWithHttpInfoAsync(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (searchText != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "searchText", searchText));
+            if (page != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "page", page));
+            if (pageSize != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "pageSize", pageSize));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Calritro.ApiClients.PowerUsersPortalApi.Model.LmsInvalidOrgsResultModel>("/api/InvalidOrgUser/LmsInvalidOrgs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiInvalidOrgUserLmsInvalidOrgsGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets a list of all LMS invalid users if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <returns>LmsInvalidUsersResultModel</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Model.LmsInvalidUsersResultModel ApiInvalidOrgUserLmsInvalidUsersGet(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.LmsInvalidUsersResultModel> localVarResponse = ApiInvalidOrgUserLmsInvalidUsersGetWithHttpInfo(searchText, page, pageSize);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets a list of all LMS invalid users if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <returns>ApiResponse of LmsInvalidUsersResultModel</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.LmsInvalidUsersResultModel> ApiInvalidOrgUserLmsInvalidUsersGetWithHttpInfo(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (searchText != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "searchText", searchText));
+            if (page != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "page", page));
+            if (pageSize != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "pageSize", pageSize));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<Calritro.ApiClients.PowerUsersPortalApi.Model.LmsInvalidUsersResultModel>("/api/InvalidOrgUser/LmsInvalidUsers", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiInvalidOrgUserLmsInvalidUsersGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets a list of all LMS invalid users if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of LmsInvalidUsersResultModel</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Model.LmsInvalidUsersResultModel> ApiInvalidOrgUserLmsInvalidUsersGetAsync(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.LmsInvalidUsersResultModel> localVarResponse = await ApiInvalidOrgUserLmsInvalidUsersGetWithHttpInfoAsync(searchText, page, pageSize, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets a list of all LMS invalid users if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (LmsInvalidUsersResultModel)</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.LmsInvalidUsersResultModel>> ApiInvalidOrgUserLmsInvalidUsersGetWithHttpInfoAsync(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (searchText != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "searchText", searchText));
+            if (page != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "page", page));
+            if (pageSize != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "pageSize", pageSize));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Calritro.ApiClients.PowerUsersPortalApi.Model.LmsInvalidUsersResultModel>("/api/InvalidOrgUser/LmsInvalidUsers", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiInvalidOrgUserLmsInvalidUsersGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets a list of all Odyssey invalid orgs if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <returns>OdyInvalidOrgsResultModel</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Model.OdyInvalidOrgsResultModel ApiInvalidOrgUserOdyInvalidOrgsGet(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.OdyInvalidOrgsResultModel> localVarResponse = ApiInvalidOrgUserOdyInvalidOrgsGetWithHttpInfo(searchText, page, pageSize);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets a list of all Odyssey invalid orgs if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <returns>ApiResponse of OdyInvalidOrgsResultModel</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.OdyInvalidOrgsResultModel> ApiInvalidOrgUserOdyInvalidOrgsGetWithHttpInfo(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (searchText != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "searchText", searchText));
+            if (page != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "page", page));
+            if (pageSize != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "pageSize", pageSize));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<Calritro.ApiClients.PowerUsersPortalApi.Model.OdyInvalidOrgsResultModel>("/api/InvalidOrgUser/OdyInvalidOrgs", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiInvalidOrgUserOdyInvalidOrgsGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets a list of all Odyssey invalid orgs if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of OdyInvalidOrgsResultModel</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Model.OdyInvalidOrgsResultModel> ApiInvalidOrgUserOdyInvalidOrgsGetAsync(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.OdyInvalidOrgsResultModel> localVarResponse = await ApiInvalidOrgUserOdyInvalidOrgsGetWithHttpInfoAsync(searchText, page, pageSize, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets a list of all Odyssey invalid orgs if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (OdyInvalidOrgsResultModel)</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.OdyInvalidOrgsResultModel>> ApiInvalidOrgUserOdyInvalidOrgsGetWithHttpInfoAsync(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (searchText != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "searchText", searchText));
+            if (page != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "page", page));
+            if (pageSize != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "pageSize", pageSize));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Calritro.ApiClients.PowerUsersPortalApi.Model.OdyInvalidOrgsResultModel>("/api/InvalidOrgUser/OdyInvalidOrgs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiInvalidOrgUserOdyInvalidOrgsGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets a list of all Odyssey invalid users if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <returns>OdyInvalidUsersResultModel</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Model.OdyInvalidUsersResultModel ApiInvalidOrgUserOdyInvalidUsersGet(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.OdyInvalidUsersResultModel> localVarResponse = ApiInvalidOrgUserOdyInvalidUsersGetWithHttpInfo(searchText, page, pageSize);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets a list of all Odyssey invalid users if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <returns>ApiResponse of OdyInvalidUsersResultModel</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.OdyInvalidUsersResultModel> ApiInvalidOrgUserOdyInvalidUsersGetWithHttpInfo(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (searchText != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "searchText", searchText));
+            if (page != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "page", page));
+            if (pageSize != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "pageSize", pageSize));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<Calritro.ApiClients.PowerUsersPortalApi.Model.OdyInvalidUsersResultModel>("/api/InvalidOrgUser/OdyInvalidUsers", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiInvalidOrgUserOdyInvalidUsersGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets a list of all Odyssey invalid users if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of OdyInvalidUsersResultModel</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Model.OdyInvalidUsersResultModel> ApiInvalidOrgUserOdyInvalidUsersGetAsync(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.OdyInvalidUsersResultModel> localVarResponse = await ApiInvalidOrgUserOdyInvalidUsersGetWithHttpInfoAsync(searchText, page, pageSize, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets a list of all Odyssey invalid users if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (OdyInvalidUsersResultModel)</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.OdyInvalidUsersResultModel>> ApiInvalidOrgUserOdyInvalidUsersGetWithHttpInfoAsync(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (searchText != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "searchText", searchText));
+            if (page != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "page", page));
+            if (pageSize != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "pageSize", pageSize));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Calritro.ApiClients.PowerUsersPortalApi.Model.OdyInvalidUsersResultModel>("/api/InvalidOrgUser/OdyInvalidUsers", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiInvalidOrgUserOdyInvalidUsersGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets a list of all OW invalid orgs if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <returns>OwInvalidOrgsResultModel</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Model.OwInvalidOrgsResultModel ApiInvalidOrgUserOwInvalidOrgsGet(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.OwInvalidOrgsResultModel> localVarResponse = ApiInvalidOrgUserOwInvalidOrgsGetWithHttpInfo(searchText, page, pageSize);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets a list of all OW invalid orgs if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <returns>ApiResponse of OwInvalidOrgsResultModel</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.OwInvalidOrgsResultModel> ApiInvalidOrgUserOwInvalidOrgsGetWithHttpInfo(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (searchText != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "searchText", searchText));
+            if (page != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "page", page));
+            if (pageSize != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "pageSize", pageSize));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<Calritro.ApiClients.PowerUsersPortalApi.Model.OwInvalidOrgsResultModel>("/api/InvalidOrgUser/OwInvalidOrgs", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiInvalidOrgUserOwInvalidOrgsGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets a list of all OW invalid orgs if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of OwInvalidOrgsResultModel</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Model.OwInvalidOrgsResultModel> ApiInvalidOrgUserOwInvalidOrgsGetAsync(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.OwInvalidOrgsResultModel> localVarResponse = await ApiInvalidOrgUserOwInvalidOrgsGetWithHttpInfoAsync(searchText, page, pageSize, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets a list of all OW invalid orgs if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (OwInvalidOrgsResultModel)</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.OwInvalidOrgsResultModel>> ApiInvalidOrgUserOwInvalidOrgsGetWithHttpInfoAsync(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (searchText != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "searchText", searchText));
+            if (page != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "page", page));
+            if (pageSize != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "pageSize", pageSize));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Calritro.ApiClients.PowerUsersPortalApi.Model.OwInvalidOrgsResultModel>("/api/InvalidOrgUser/OwInvalidOrgs", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiInvalidOrgUserOwInvalidOrgsGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets a list of all OW invalid users if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <returns>OwInvalidUsersResultModel</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Model.OwInvalidUsersResultModel ApiInvalidOrgUserOwInvalidUsersGet(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.OwInvalidUsersResultModel> localVarResponse = ApiInvalidOrgUserOwInvalidUsersGetWithHttpInfo(searchText, page, pageSize);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets a list of all OW invalid users if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <returns>ApiResponse of OwInvalidUsersResultModel</returns>
+        public Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.OwInvalidUsersResultModel> ApiInvalidOrgUserOwInvalidUsersGetWithHttpInfo(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (searchText != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "searchText", searchText));
+            if (page != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "page", page));
+            if (pageSize != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "pageSize", pageSize));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = this.Client.Get<Calritro.ApiClients.PowerUsersPortalApi.Model.OwInvalidUsersResultModel>("/api/InvalidOrgUser/OwInvalidUsers", localVarRequestOptions, this.Configuration);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiInvalidOrgUserOwInvalidUsersGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+
+        /// <summary>
+        /// Gets a list of all OW invalid users if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of OwInvalidUsersResultModel</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Model.OwInvalidUsersResultModel> ApiInvalidOrgUserOwInvalidUsersGetAsync(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.OwInvalidUsersResultModel> localVarResponse = await ApiInvalidOrgUserOwInvalidUsersGetWithHttpInfoAsync(searchText, page, pageSize, cancellationToken).ConfigureAwait(false);
+            return localVarResponse.Data;
+        }
+
+        /// <summary>
+        /// Gets a list of all OW invalid users if no parameters are provided.
+        /// </summary>
+        /// <exception cref="Calritro.ApiClients.PowerUsersPortalApi.Client.ApiException">Thrown when fails to make API call</exception>
+        /// <param name="searchText">searchText (optional)</param>
+        /// <param name="page">One-based page number (optional, default to 0) (optional)</param>
+        /// <param name="pageSize">Page size (optional, default to 10) (optional)</param>
+        /// <param name="cancellationToken">Cancellation Token to cancel the request.</param>
+        /// <returns>Task of ApiResponse (OwInvalidUsersResultModel)</returns>
+        public async System.Threading.Tasks.Task<Calritro.ApiClients.PowerUsersPortalApi.Client.ApiResponse<Calritro.ApiClients.PowerUsersPortalApi.Model.OwInvalidUsersResultModel>> ApiInvalidOrgUserOwInvalidUsersGetWithHttpInfoAsync(string searchText = default(string), int? page = default(int?), int? pageSize = default(int?), System.Threading.CancellationToken cancellationToken = default(CancellationToken))
+        {
+            Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions localVarRequestOptions = new Calritro.ApiClients.PowerUsersPortalApi.Client.RequestOptions();
+
+            string[] _contentTypes = new string[] {
+            };
+
+            // to determine the Accept header
+            string[] _accepts = new string[] {
+                "text/plain",
+                "application/json",
+                "text/json"
+            };
+
+            var localVarContentType = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderContentType(_contentTypes);
+            if (localVarContentType != null) localVarRequestOptions.HeaderParameters.Add("Content-Type", localVarContentType);
+
+            var localVarAccept = Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.SelectHeaderAccept(_accepts);
+            if (localVarAccept != null) localVarRequestOptions.HeaderParameters.Add("Accept", localVarAccept);
+
+            if (searchText != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "searchText", searchText));
+            if (page != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "page", page));
+            if (pageSize != null)
+                localVarRequestOptions.QueryParameters.Add(Calritro.ApiClients.PowerUsersPortalApi.Client.ClientUtils.ParameterToMultiMap("", "pageSize", pageSize));
+
+            if (!String.IsNullOrEmpty(this.Configuration.AccessToken))
+            {
+                localVarRequestOptions.HeaderParameters.Add("Authorization", "Bearer " + this.Configuration.AccessToken);
+            }
+
+            // make the HTTP request
+            var localVarResponse = await this.AsynchronousClient.GetAsync<Calritro.ApiClients.PowerUsersPortalApi.Model.OwInvalidUsersResultModel>("/api/InvalidOrgUser/OwInvalidUsers", localVarRequestOptions, this.Configuration, cancellationToken).ConfigureAwait(false);
+
+            if (ExceptionFactory != null)
+            {
+                Exception _exception = ExceptionFactory("ApiInvalidOrgUserOwInvalidUsersGet", localVarResponse);
+                if (_exception != null) throw _exception;
+            }
+
+            return localVarResponse;
+        }
+    }
+}
