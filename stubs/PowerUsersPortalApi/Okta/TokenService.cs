@@ -23,7 +23,7 @@ public class TokenService
 	/// <summary>
 	/// The client id put in the audience of tokens made by <see cref="TokenFor"/>.
 	/// </summary>
-	public const string DefaultClientId = "powerusersportal";
+	public const string DefaultClientId = "power-users-portal";
 
 	/// <summary>
 	/// How long issued tokens stay valid.
