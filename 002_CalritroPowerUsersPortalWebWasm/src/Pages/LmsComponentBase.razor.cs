@@ -4,6 +4,7 @@ using Calritro.ApiClients.PowerUsersPortalApi.Model;
 using Calritro.PowerUsersPortal.Shared.Enums;
 using Calritro.PowerUsersPortal.Shared.Extensions;
 using Calritro.PowerUsersPortal.Shared.Security;
+using Operation = Calritro.PowerUsersPortal.Shared.Enums.Operation;
 using Calritro.PowerUsersPortal.Web.Wasm.Components;
 using Calritro.PowerUsersPortal.Web.Wasm.Extensions;
 using Calritro.PowerUsersPortal.Web.Wasm.Interfaces;

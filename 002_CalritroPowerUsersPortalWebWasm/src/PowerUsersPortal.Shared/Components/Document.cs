@@ -30,7 +30,7 @@ public class Document : ComponentBase, IDisposable
         }
     }
 
-    private async void OnLocationChanged(object sender, LocationChangedEventArgs e)
+    private async void OnLocationChanged(object? sender, LocationChangedEventArgs e)
         => await SetTitleAsync(e.Location);
 
     private async Task SetTitleAsync(string uri)
