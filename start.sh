@@ -13,12 +13,12 @@ trap 'kill "$api_pid" 2>/dev/null || true' EXIT INT TERM
 
 echo "Waiting for the stand-in server on $API_URL ..."
 for _ in $(seq 1 180); do
+    if ! kill -0 "$api_pid" 2>/dev/null; then
+        echo "The stand-in server stopped (is $API_URL already in use?)." >&2
+        exit 1
+    fi
     if curl -fs -o /dev/null "$API_URL/oauth2/default/.well-known/openid-configuration"; then
         break
-    fi
-    if ! kill -0 "$api_pid" 2>/dev/null; then
-        echo "The stand-in server stopped." >&2
-        exit 1
     fi
     sleep 1
 done
