@@ -52,11 +52,13 @@ public class SchoolBuild
 }
 
 /// <summary>
-/// A master build of a course; all master builds carrying one legacy <see cref="MasterBuildId"/>
-/// belong to the same course.
+/// A master build of a course in one environment and realm; all master builds carrying one legacy
+/// <see cref="MasterBuildId"/> belong to the same course.
 /// </summary>
 public class MasterBuild
 {
+	public LmsEnvironment Environment { get; set; }
+
 	public Guid CourseId { get; set; }
 
 	public string CourseName { get; set; }

@@ -36,7 +36,7 @@ public class CourseCopyController : ControllerBase
 		{
 			return (rows ?? new List<CourseCopyCsvData>())
 				.Select(r => Validate(r.SourceCourseId, int.TryParse(r.TargetSchoolId, out var id) ? id : null,
-					r.NewCourseName, r.ExternalCourseCode, realm, allowCopyingToSameSchool == true, r.TargetSchoolId))
+					r.NewCourseName, r.ExternalCourseCode, lmsEnvironment, realm, allowCopyingToSameSchool == true, r.TargetSchoolId))
 				.ToList();
 		}
 	}
@@ -64,7 +64,7 @@ public class CourseCopyController : ControllerBase
 			foreach (var row in rows ?? new List<LMSBusinessDTOValidatedCourseToCopyDTO>())
 			{
 				var check = Validate(row.SourceCourseId, row.DestinationSchoolId, row.NewCourseName, row.NewCourseExtId,
-					realm, allowCopyingToSameSchool == true, row.DestinationSchoolId?.ToString());
+					lmsEnvironment, realm, allowCopyingToSameSchool == true, row.DestinationSchoolId?.ToString());
 				if (check.CanBeCopied != true)
 				{
 					failed.Add(new ValidatedCourseToCopyBaseModel
@@ -119,7 +119,7 @@ public class CourseCopyController : ControllerBase
 	}
 
 	private LMSBusinessDTOValidatedCourseToCopyDTO Validate(Guid? sourceCourseId, int? targetSchoolId, string newCourseName,
-		string newCourseExtId, int? realm, bool allowSameSchool, string targetText)
+		string newCourseExtId, LmsEnvironment? environment, int? realm, bool allowSameSchool, string targetText)
 	{
 		var source = _store.Courses.SchoolBuilds.FirstOrDefault(c => c.CourseId == sourceCourseId);
 		var result = new LMSBusinessDTOValidatedCourseToCopyDTO
@@ -132,11 +132,11 @@ public class CourseCopyController : ControllerBase
 			CanBeCopied = false
 		};
 
-		if (source == null || _store.RealmOfSchool(source.SchoolId) != realm)
+		if (source == null || _store.FindSchool(environment, realm, source.SchoolId) == null)
 		{
 			result.ErrorMessage = $"Source course {sourceCourseId} was not found in realm {realm}";
 		}
-		else if (targetSchoolId == null || _store.RealmOfSchool(targetSchoolId.Value) != realm)
+		else if (targetSchoolId == null || _store.FindSchool(environment, realm, targetSchoolId.Value) == null)
 		{
 			result.ErrorMessage = $"Target school {targetText} was not found in realm {realm}";
 		}

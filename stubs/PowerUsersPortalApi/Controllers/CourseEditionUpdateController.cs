@@ -32,7 +32,7 @@ public class CourseEditionUpdateController : ControllerBase
 
 		lock (_store.SyncRoot)
 		{
-			var builds = _store.Courses.MasterBuilds.Where(m => m.MasterBuildId == masterBuildId).ToList();
+			var builds = _store.Courses.MasterBuilds.Where(m => m.MasterBuildId == masterBuildId && m.Environment == lmsEnvironment).ToList();
 			return new LegacyBuildMasterBuildInfoDto
 			{
 				LegacyMasterBuilds = builds.Select(m => ToInformation(m, edition, lmsEnvironment)).ToList(),
@@ -56,12 +56,12 @@ public class CourseEditionUpdateController : ControllerBase
 
 		lock (_store.SyncRoot)
 		{
-			return SchoolBuildsToDeprecate(edition, courseIds ?? new List<Guid>())
+			return SchoolBuildsToDeprecate(edition, lmsEnvironment, courseIds ?? new List<Guid>())
 				.Select(s => new CourseEditionDeprecationInformationModel
 				{
 					SchoolBuildId = s.CourseId,
 					SchoolBuildName = s.CourseName,
-					RealmId = _store.RealmOfSchool(s.SchoolId) ?? 0,
+					RealmId = _store.FindSchool(lmsEnvironment, null, s.SchoolId)?.District.RealmID ?? 0,
 					CurrentCourseEdition = s.Edition?.ToString(),
 					NewCourseEdition = edition,
 					Enabled = s.Enabled,
@@ -93,10 +93,10 @@ public class CourseEditionUpdateController : ControllerBase
 		lock (_store.SyncRoot)
 		{
 			var masterIds = builds?.MasterBuildIds?.Select(m => m.CourseId).ToHashSet() ?? new HashSet<Guid?>();
-			var masters = _store.Courses.MasterBuilds.Where(m => masterIds.Contains(m.CourseId)).ToList();
+			var masters = _store.Courses.MasterBuilds.Where(m => m.Environment == lmsEnvironment && masterIds.Contains(m.CourseId)).ToList();
 			var schoolIds = builds?.SchoolBuildIds?.Where(s => s.SchoolBuildId.HasValue).Select(s => s.SchoolBuildId.Value).ToHashSet()
 			                ?? new HashSet<Guid>();
-			var schools = SchoolBuildsToDeprecate(edition, masters.Select(m => m.CourseId))
+			var schools = SchoolBuildsToDeprecate(edition, lmsEnvironment, masters.Select(m => m.CourseId))
 				.Where(s => schoolIds.Contains(s.CourseId)).ToList();
 
 			var masterEditions = masters.ToDictionary(m => m, m => m.Edition);
@@ -136,7 +136,7 @@ public class CourseEditionUpdateController : ControllerBase
 		}
 	}
 
-	private IEnumerable<SchoolBuild> SchoolBuildsToDeprecate(Edition? edition, IEnumerable<Guid> masterCourseIds)
+	private IEnumerable<SchoolBuild> SchoolBuildsToDeprecate(Edition? edition, LmsEnvironment? environment, IEnumerable<Guid> masterCourseIds)
 	{
 		if (edition is null or Edition.Current or Edition.Edf)
 		{
@@ -144,7 +144,8 @@ public class CourseEditionUpdateController : ControllerBase
 		}
 
 		var ids = masterCourseIds.ToHashSet();
-		return _store.Courses.SchoolBuilds.Where(s => s.MasterCourseId.HasValue && ids.Contains(s.MasterCourseId.Value) && (s.Enabled || s.Visible));
+		return _store.Courses.SchoolBuilds.Where(s => s.MasterCourseId.HasValue && ids.Contains(s.MasterCourseId.Value) && (s.Enabled || s.Visible) &&
+		                                               _store.FindSchool(environment, null, s.SchoolId) != null);
 	}
 
 	private static CourseEditionUpdateInformationModel ToInformation(MasterBuild master, Edition? edition, LmsEnvironment? environment)

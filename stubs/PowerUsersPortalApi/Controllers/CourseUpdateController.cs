@@ -32,7 +32,7 @@ public class CourseUpdateController : ControllerBase
 		{
 			var validated = (rows ?? new List<CourseUpdateOptionalModel>()).Select(r =>
 			{
-				var error = Validate(r, realm);
+				var error = Validate(r, environment, realm);
 				return new ValidatedCourseModel
 				{
 					CourseId = r.CourseId,
@@ -75,7 +75,7 @@ public class CourseUpdateController : ControllerBase
 			var after = new List<SchoolBuild>();
 			foreach (var row in rows ?? new List<CourseUpdateOptionalModel>())
 			{
-				var course = Validate(row, realm) == null ? _store.Courses.SchoolBuilds.First(c => c.CourseId == row.CourseId) : null;
+				var course = Validate(row, environment, realm) == null ? _store.Courses.SchoolBuilds.First(c => c.CourseId == row.CourseId) : null;
 				if (course != null)
 				{
 					before.Add(course.Clone());
@@ -141,8 +141,8 @@ public class CourseUpdateController : ControllerBase
 		lock (_store.SyncRoot)
 		{
 			var matches = _store.Courses.SchoolBuilds
-				.Where(c => _store.RealmOfSchool(c.SchoolId) == realm)
-				.Where(c => filter.DistrictID is not > 0 || _store.DistrictOfSchool(c.SchoolId) == filter.DistrictID)
+				.Where(c => _store.FindSchool(lmsEnvironment, realm, c.SchoolId) is { } school &&
+				            (filter.DistrictID is not > 0 || school.District.Id == filter.DistrictID))
 				.Where(c => filter.CourseSchoolIDs is not { Count: > 0 } || filter.CourseSchoolIDs.Contains(c.SchoolId))
 				.Where(c => filter.ExternalCourseCodes is not { Count: > 0 } ||
 				            filter.ExternalCourseCodes.Contains(c.ExternalCourseCode, StringComparer.OrdinalIgnoreCase))
@@ -166,10 +166,10 @@ public class CourseUpdateController : ControllerBase
 		}
 	}
 
-	private string Validate(CourseUpdateOptionalModel row, int? realm)
+	private string Validate(CourseUpdateOptionalModel row, LmsEnvironment? environment, int? realm)
 	{
 		var course = _store.Courses.SchoolBuilds.FirstOrDefault(c => c.CourseId == row.CourseId);
-		if (course == null || _store.RealmOfSchool(course.SchoolId) != realm)
+		if (course == null || _store.FindSchool(environment, realm, course.SchoolId) == null)
 		{
 			return $"Course {row.CourseId} was not found in realm {realm}";
 		}
