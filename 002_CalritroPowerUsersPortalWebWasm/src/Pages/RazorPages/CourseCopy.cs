@@ -209,7 +209,6 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages
                         }
                         __builder2.CloseElement();
                         __builder2.CloseElement();
-                        __builder2.CloseElement();
                         __builder2.AddMarkupContent(75, "\n            <br>\n            <br>");
                   // The upload control shows only after both an environment and a realm are
                   // chosen, so every loaded row belongs to that selection.
