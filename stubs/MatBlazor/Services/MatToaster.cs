@@ -46,6 +46,7 @@ public interface IMatToaster
 public class MatToaster : IMatToaster
 {
 	private readonly List<MatToast> _toasts = new();
+	private readonly object _gate = new();
 	private readonly MatToastConfiguration _configuration;
 
 	public MatToaster(MatToastConfiguration configuration)
@@ -53,17 +54,30 @@ public class MatToaster : IMatToaster
 		_configuration = configuration;
 	}
 
-	public IReadOnlyList<MatToast> Toasts => _toasts;
+	/// <summary>A copy of the toasts shown now, oldest first.</summary>
+	public IReadOnlyList<MatToast> Toasts
+	{
+		get
+		{
+			lock (_gate)
+			{
+				return _toasts.ToList();
+			}
+		}
+	}
 
 	public event Action OnToastsUpdated;
 
 	public MatToast Add(string message, MatToastType type, string title = null)
 	{
 		var toast = new MatToast(message, type, title);
-		_toasts.Add(toast);
-		while (_toasts.Count > Math.Max(1, _configuration.MaxDisplayedToasts))
+		lock (_gate)
 		{
-			_toasts.RemoveAt(0);
+			_toasts.Add(toast);
+			while (_toasts.Count > Math.Max(1, _configuration.MaxDisplayedToasts))
+			{
+				_toasts.RemoveAt(0);
+			}
 		}
 
 		OnToastsUpdated?.Invoke();
@@ -73,7 +87,13 @@ public class MatToaster : IMatToaster
 
 	public void Remove(MatToast toast)
 	{
-		if (_toasts.Remove(toast))
+		bool removed;
+		lock (_gate)
+		{
+			removed = _toasts.Remove(toast);
+		}
+
+		if (removed)
 		{
 			OnToastsUpdated?.Invoke();
 		}
@@ -81,7 +101,11 @@ public class MatToaster : IMatToaster
 
 	public void Clear()
 	{
-		_toasts.Clear();
+		lock (_gate)
+		{
+			_toasts.Clear();
+		}
+
 		OnToastsUpdated?.Invoke();
 	}
 
