@@ -14,6 +14,8 @@ namespace PowerUsersPortalApi.Controllers;
 [Route(TokenService.AuthorizationServerPath)]
 public class OktaController : ControllerBase
 {
+	private const string SessionCookie = "okta-stand-in-session";
+
 	private readonly Store _store;
 	private readonly TokenService _tokens;
 
@@ -63,11 +65,21 @@ public class OktaController : ControllerBase
 		[FromQuery] string nonce,
 		[FromQuery(Name = "code_challenge")] string codeChallenge,
 		[FromQuery(Name = "code_challenge_method")] string codeChallengeMethod,
-		[FromQuery(Name = "response_mode")] string responseMode)
+		[FromQuery(Name = "response_mode")] string responseMode,
+		[FromQuery] string prompt)
 	{
 		if (responseType != "code" || string.IsNullOrEmpty(clientId) || !Uri.TryCreate(redirectUri, UriKind.Absolute, out _))
 		{
 			return BadRequest(new { error = "invalid_request", error_description = "response_type=code, client_id and an absolute redirect_uri are required." });
+		}
+
+		if (prompt == "none")
+		{
+			// A silent sign-in answers at once: a code for the session's user, or login_required.
+			var sessionUser = _tokens.SessionUser(Request.Cookies[SessionCookie]);
+			return sessionUser == null
+				? Redirect(WithAnswer(redirectUri, responseMode, "error=login_required", state))
+				: Redirect(WithAnswer(redirectUri, responseMode, CodeFor(sessionUser, clientId, redirectUri, scope, nonce, codeChallenge, codeChallengeMethod), state));
 		}
 
 		var hidden = new StringBuilder();
@@ -113,25 +125,36 @@ public class OktaController : ControllerBase
 			return BadRequest(new { error = "invalid_request", error_description = "Unknown user or redirect_uri." });
 		}
 
+		Response.Cookies.Append(SessionCookie, _tokens.StartSession(user), new CookieOptions { HttpOnly = true, SameSite = SameSiteMode.Lax, Path = TokenService.AuthorizationServerPath });
+		var code = CodeFor(user, form["client_id"], redirectUri, form["scope"], form["nonce"], form["code_challenge"], form["code_challenge_method"]);
+		return Redirect(WithAnswer(redirectUri, form["response_mode"], code, form["state"]));
+	}
+
+	private string CodeFor(OktaSeedUser user, string clientId, string redirectUri, string scope, string nonce, string codeChallenge, string codeChallengeMethod)
+	{
 		var code = _tokens.NewCode(new AuthorizationCode
 		{
 			User = user,
-			ClientId = form["client_id"],
+			ClientId = clientId,
 			RedirectUri = redirectUri,
-			Scope = form["scope"],
-			Nonce = form["nonce"],
-			CodeChallenge = form["code_challenge"],
-			CodeChallengeMethod = string.IsNullOrEmpty(form["code_challenge_method"]) ? "plain" : form["code_challenge_method"].ToString(),
+			Scope = scope,
+			Nonce = nonce,
+			CodeChallenge = codeChallenge,
+			CodeChallengeMethod = string.IsNullOrEmpty(codeChallengeMethod) ? "plain" : codeChallengeMethod,
 			Issuer = TokenService.IssuerOf(Request)
 		});
-		var answer = "code=" + Uri.EscapeDataString(code);
-		if (!string.IsNullOrEmpty(form["state"]))
+		return "code=" + Uri.EscapeDataString(code);
+	}
+
+	private static string WithAnswer(string redirectUri, string responseMode, string answer, string state)
+	{
+		if (!string.IsNullOrEmpty(state))
 		{
-			answer += "&state=" + Uri.EscapeDataString(form["state"]);
+			answer += "&state=" + Uri.EscapeDataString(state);
 		}
 
-		var separator = form["response_mode"] == "fragment" ? "#" : redirectUri.Contains('?') ? "&" : "?";
-		return Redirect(redirectUri + separator + answer);
+		var separator = responseMode == "fragment" ? "#" : redirectUri.Contains('?') ? "&" : "?";
+		return redirectUri + separator + answer;
 	}
 
 	/// <summary>
@@ -211,6 +234,8 @@ public class OktaController : ControllerBase
 		[FromQuery(Name = "post_logout_redirect_uri")] string postLogoutRedirectUri,
 		[FromQuery] string state)
 	{
+		_tokens.EndSession(Request.Cookies[SessionCookie]);
+		Response.Cookies.Delete(SessionCookie, new CookieOptions { Path = TokenService.AuthorizationServerPath });
 		if (Uri.TryCreate(postLogoutRedirectUri, UriKind.Absolute, out _))
 		{
 			var target = postLogoutRedirectUri;

@@ -34,6 +34,7 @@ public class TokenService
 
 	private readonly RSA _key = RSA.Create(2048);
 	private readonly ConcurrentDictionary<string, AuthorizationCode> _codes = new();
+	private readonly ConcurrentDictionary<string, string> _sessions = new();
 	private readonly Store _store;
 	private readonly IServer _server;
 
@@ -70,6 +71,35 @@ public class TokenService
 	{
 		var address = server.Features.Get<IServerAddressesFeature>()?.Addresses.FirstOrDefault() ?? Program.DefaultUrl;
 		return address.TrimEnd('/') + AuthorizationServerPath;
+	}
+
+	/// <summary>
+	/// Starts a sign-in session for <paramref name="user"/> and returns its id (kept in the browser's session cookie).
+	/// </summary>
+	public string StartSession(OktaSeedUser user)
+	{
+		var id = Base64Url.EncodeToString(RandomNumberGenerator.GetBytes(32));
+		_sessions[id] = user.Id;
+		return id;
+	}
+
+	/// <summary>
+	/// The user of a sign-in session; null when there is no such session.
+	/// </summary>
+	public OktaSeedUser SessionUser(string sessionId)
+	{
+		return !string.IsNullOrEmpty(sessionId) && _sessions.TryGetValue(sessionId, out var userId) ? _store.Okta.Find(userId) : null;
+	}
+
+	/// <summary>
+	/// Ends a sign-in session.
+	/// </summary>
+	public void EndSession(string sessionId)
+	{
+		if (!string.IsNullOrEmpty(sessionId))
+		{
+			_sessions.TryRemove(sessionId, out _);
+		}
 	}
 
 	/// <summary>
