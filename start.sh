@@ -12,7 +12,7 @@ api_pid=$!
 trap 'kill "$api_pid" 2>/dev/null || true' EXIT INT TERM
 
 echo "Waiting for the stand-in server on $API_URL ..."
-for _ in $(seq 1 180); do
+for _ in $(seq 1 300); do
     if ! kill -0 "$api_pid" 2>/dev/null; then
         echo "The stand-in server stopped (is $API_URL already in use?)." >&2
         exit 1
