@@ -93,7 +93,7 @@ public class CourseTests
 		=> page.FindComponent<InputFile>().UploadFiles(InputFileContent.CreateFromText(csv, "courses.csv"));
 
 	internal static void Click(IRenderedComponent<IComponent> page, string text)
-		=> page.FindAll("button").Single(b => b.TextContent.Trim() == text).Click();
+		=> page.FindAll("button").Single(b => b.TextContent.Trim() == text && !b.HasAttribute("disabled")).Click();
 
 	private static void Choose(IRenderedComponent<IComponent> page, int select, string option)
 		=> page.FindAll("select")[select].Change(page.FindAll("select")[select].QuerySelectorAll("option").Single(o => o.TextContent.Trim() == option).GetAttribute("value"));
