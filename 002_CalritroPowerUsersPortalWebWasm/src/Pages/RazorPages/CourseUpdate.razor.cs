@@ -110,7 +110,7 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages
 
             builder.OpenElement(18, "div");
             builder.AddAttribute(19, "class", "mat-layout-grid-cell");
-            // The initials input is offered only for the Development environment.
+            // The initials input is offered only for the Dev environment.
             if (EnvironmentSelection == LmsEnvironment.Development)
             {
                 builder.OpenComponent<InitialsSelector>(20);
