@@ -40,6 +40,30 @@ namespace Calritro.ApiClients.PowerUsersPortalApi.Model
         /// Enum None for value: None
         /// </summary>
         [EnumMember(Value = "None")]
-        None = 5
+        None = 5,
+
+        /// <summary>
+        /// Enum Educator for value: Educator
+        /// </summary>
+        [EnumMember(Value = "Educator")]
+        Educator = 6,
+
+        /// <summary>
+        /// Enum Administrator for value: Administrator
+        /// </summary>
+        [EnumMember(Value = "Administrator")]
+        Administrator = 7,
+
+        /// <summary>
+        /// Enum Volume for value: Volume
+        /// </summary>
+        [EnumMember(Value = "Volume")]
+        Volume = 8,
+
+        /// <summary>
+        /// Enum Trial for value: Trial
+        /// </summary>
+        [EnumMember(Value = "Trial")]
+        Trial = 9
     }
 }
