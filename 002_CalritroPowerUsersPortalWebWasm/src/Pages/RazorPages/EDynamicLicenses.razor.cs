@@ -143,7 +143,15 @@ public class EDynamicLicenses : EDynamicLicensesBase
                     // Renders the licences with the table helper, passing the style class, the
                     // striping flag, "Id" as the key and the sort and filter members, and a page
                     // size of 150.
-                    __Blazor.Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages.EDynamicLicenses.TypeInference.CreateMatTable_0(__builder2, 42, 43, DistrictEdlLicenseInfo, 44, "mat-elevation-z5", 45, true, 46, "Id", 47, 150, 48, "Id", 49, "Id", 50, (Microsoft.AspNetCore.Components.RenderFragment)delegate (Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3)
+                    __builder2.OpenComponent<global::MatBlazor.MatTable<EdlLicenseInfo>>(42);
+                    __builder2.AddAttribute(43, "Items", DistrictEdlLicenseInfo);
+                    __builder2.AddAttribute(44, "class", "mat-elevation-z5");
+                    __builder2.AddAttribute(45, "Striped", true);
+                    __builder2.AddAttribute(46, "FilterByColumnName", "Id");
+                    __builder2.AddAttribute(47, "PageSize", 150);
+                    __builder2.AddAttribute(48, "SearchTermFieldLabel", "Id");
+                    __builder2.AddAttribute(49, "SearchTermFieldPlaceHolder", "Id");
+                    __builder2.AddAttribute(50, "MatTableHeader", (Microsoft.AspNetCore.Components.RenderFragment)delegate (Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3)
                     {
                         __builder3.AddMarkupContent(51, "<th></th>\n                                ");
                         __builder3.AddMarkupContent(52, "<th>ID</th>\n                                ");
@@ -156,7 +164,8 @@ public class EDynamicLicenses : EDynamicLicensesBase
                         __builder3.AddMarkupContent(59, "<th>Status</th>\n                                ");
                         __builder3.AddMarkupContent(60, "<th>Valid Date</th>\n                                ");
                         __builder3.AddMarkupContent(61, "<th>Expired Date</th>");
-                    }, 62, (Microsoft.AspNetCore.Components.RenderFragment<EdlLicenseInfo>)((EdlLicenseInfo tableContext) => (Microsoft.AspNetCore.Components.RenderFragment)delegate (Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3)
+                    });
+                    __builder2.AddAttribute(62, "MatTableRow", (Microsoft.AspNetCore.Components.RenderFragment<EdlLicenseInfo>)((EdlLicenseInfo tableContext) => (Microsoft.AspNetCore.Components.RenderFragment)delegate (Microsoft.AspNetCore.Components.Rendering.RenderTreeBuilder __builder3)
                     {
                         __builder3.OpenElement(63, "td");
                         __builder3.OpenComponent<MatBlazor.MatCheckbox<bool>>(64);
@@ -230,6 +239,7 @@ public class EDynamicLicenses : EDynamicLicensesBase
                         __builder3.AddContent(99, tableContext.ExpiredDate.Date);
                         __builder3.CloseElement();
                     }));
+                    __builder2.CloseComponent();
                     __builder2.CloseElement();
                 }
 
@@ -298,10 +308,16 @@ public class EDynamicLicenses : EDynamicLicensesBase
                     __builder2.AddAttribute(137, "class", "mat-layout-grid-cell");
                     // Quantity binds as an int, so text that is not a number does not reach
                     // SelectedEdlLicense.Quantity.
-                    __Blazor.Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages.EDynamicLicenses.TypeInference.CreateMatTextField_1(__builder2, 138, 139, true, 140, "Total License Quantity", 141, SelectedEdlLicense.Quantity, 142, EventCallback.Factory.Create<int>((object)this, Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.CreateInferredEventCallback(this, (Action<int>)delegate (int __value)
+                    __builder2.OpenComponent<global::MatBlazor.MatTextField<int>>(138);
+                    __builder2.AddAttribute(139, "Outlined", true);
+                    __builder2.AddAttribute(140, "Label", "Total License Quantity");
+                    __builder2.AddAttribute(141, "Value", SelectedEdlLicense.Quantity);
+                    __builder2.AddAttribute(142, "ValueChanged", EventCallback.Factory.Create<int>((object)this, Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.CreateInferredEventCallback(this, (Action<int>)delegate (int __value)
                     {
                         SelectedEdlLicense.Quantity = __value;
-                    }, SelectedEdlLicense.Quantity)), 143, () => SelectedEdlLicense.Quantity);
+                    }, SelectedEdlLicense.Quantity)));
+                    __builder2.AddAttribute(143, "ValueExpression", (Expression<Func<int>>)(() => SelectedEdlLicense.Quantity));
+                    __builder2.CloseComponent();
                     __builder2.CloseElement();
                     __builder2.AddMarkupContent(144, "\n                            ");
                     __builder2.OpenElement(145, "div");
@@ -309,20 +325,30 @@ public class EDynamicLicenses : EDynamicLicensesBase
                     // The start date binds to the page's ValidDate, not to the licence. The
                     // licence dates change only if the update handler copies ValidDate and
                     // ExpiredDate back onto it.
-                    __Blazor.Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages.EDynamicLicenses.TypeInference.CreateMatDatePicker_2(__builder2, 147, 148, "Valid (Start) Date", 149, ValidDate, 150, EventCallback.Factory.Create<DateTime>((object)this, Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.CreateInferredEventCallback(this, (Action<DateTime>)delegate (DateTime __value)
+                    __builder2.OpenComponent<global::MatBlazor.MatDatePicker<DateTime>>(147);
+                    __builder2.AddAttribute(148, "Label", "Valid (Start) Date");
+                    __builder2.AddAttribute(149, "Value", ValidDate);
+                    __builder2.AddAttribute(150, "ValueChanged", EventCallback.Factory.Create<DateTime>((object)this, Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.CreateInferredEventCallback(this, (Action<DateTime>)delegate (DateTime __value)
                     {
                         ValidDate = __value;
-                    }, ValidDate)), 151, () => ValidDate);
+                    }, ValidDate)));
+                    __builder2.AddAttribute(151, "ValueExpression", (Expression<Func<DateTime>>)(() => ValidDate));
+                    __builder2.CloseComponent();
                     __builder2.CloseElement();
                     __builder2.AddMarkupContent(152, "\n                            ");
                     __builder2.OpenElement(153, "div");
                     __builder2.AddAttribute(154, "class", "mat-layout-grid-cell");
                     // The end date binds to the page's ExpiredDate, the same way as the start
                     // date; nothing here checks that it falls after the start date.
-                    __Blazor.Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages.EDynamicLicenses.TypeInference.CreateMatDatePicker_3(__builder2, 155, 156, "Expired (End) Date", 157, ExpiredDate, 158, EventCallback.Factory.Create<DateTime>((object)this, Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.CreateInferredEventCallback(this, (Action<DateTime>)delegate (DateTime __value)
+                    __builder2.OpenComponent<global::MatBlazor.MatDatePicker<DateTime>>(155);
+                    __builder2.AddAttribute(156, "Label", "Expired (End) Date");
+                    __builder2.AddAttribute(157, "Value", ExpiredDate);
+                    __builder2.AddAttribute(158, "ValueChanged", EventCallback.Factory.Create<DateTime>((object)this, Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.CreateInferredEventCallback(this, (Action<DateTime>)delegate (DateTime __value)
                     {
                         ExpiredDate = __value;
-                    }, ExpiredDate)), 159, () => ExpiredDate);
+                    }, ExpiredDate)));
+                    __builder2.AddAttribute(159, "ValueExpression", (Expression<Func<DateTime>>)(() => ExpiredDate));
+                    __builder2.CloseComponent();
                     __builder2.CloseElement();
                     __builder2.AddMarkupContent(160, "\n                            ");
                     __builder2.OpenElement(161, "div");

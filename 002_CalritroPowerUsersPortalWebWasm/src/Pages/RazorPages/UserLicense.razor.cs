@@ -79,7 +79,7 @@ public class UserLicense : UserLicenseBase
         builder.AddAttribute(20, "class", "mat-layout-grid-cell");
         // Initials input appears only for Dev. Its length also takes part in the button condition
         // further down.
-        if (EnvironmentSelection == LmsEnvironment.Dev)
+        if (EnvironmentSelection == LmsEnvironment.Development)
         {
             builder.OpenComponent<InitialsSelector>(21);
             builder.AddAttribute(22, "OnChangeSendInitialsInput", EventCallback.Factory.Create<string>(this, InitialsInputHandler));
@@ -190,7 +190,7 @@ public class UserLicense : UserLicenseBase
 
         // This is false only when all three hold: the environment is Dev, fewer than two initials
         // are entered, and a load is running. Any one failing shows the action buttons.
-        if (EnvironmentSelection != LmsEnvironment.Dev || InitialsInput.Length >= 2 || !TableIsLoading)
+        if (EnvironmentSelection != LmsEnvironment.Development || InitialsInput.Length >= 2 || !TableIsLoading)
         {
             // Delete needs a selected license and a well-formed hub URL. It is also hidden for
             // licenses whose name contains the placeholder text given to new licenses.

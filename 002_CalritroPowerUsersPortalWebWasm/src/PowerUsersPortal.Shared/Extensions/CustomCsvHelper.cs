@@ -80,7 +80,7 @@ public static class CustomCsvHelper
     private static string NormalizeName(string name)
         => name.Replace(" ", string.Empty).Replace("_", string.Empty).Trim();
 
-    private static bool TryConvert(string value, Type type, out object result)
+    private static bool TryConvert(string value, System.Type type, out object result)
     {
         var target = Nullable.GetUnderlyingType(type) ?? type;
         result = null;
