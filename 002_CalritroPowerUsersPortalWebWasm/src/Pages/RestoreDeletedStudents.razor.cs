@@ -1,5 +1,6 @@
 using Calritro.ApiClients.PowerUsersPortalApi.Api;
 using Calritro.ApiClients.PowerUsersPortalApi.Model;
+using Microsoft.JSInterop;
 
 namespace Calritro.PowerUsersPortal.Web.Wasm.Pages;
 
