@@ -101,6 +101,8 @@ public class UnassignAssignmentsController : ControllerBase
 			}
 		}
 
+		accounts = accounts.OrderBy(a => a.ParentAccountId != null).ThenBy(a => a.AccountName).ToList();
+
 		var sql = new StringBuilder();
 		sql.AppendLine("-- Unassign assignments");
 		sql.AppendLine($"-- Created by {caller} on {DateTime.UtcNow.ToString("yyyy-MM-dd HH:mm", CultureInfo.InvariantCulture)} UTC for {accounts.Count} account(s):");
