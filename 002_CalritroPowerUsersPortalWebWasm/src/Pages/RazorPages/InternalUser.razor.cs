@@ -22,7 +22,7 @@ public class InternalUser : InternalUserBase
         __builder.AddAttribute( 2, "Authorized", ( Microsoft.AspNetCore.Components.RenderFragment<Microsoft.AspNetCore.Components.Authorization.AuthenticationState> ) ( ( context ) => ( __builder2 ) => {
             // Only Calritro_PowerUser_Administrator sees the tools; any other signed-in user gets
             // the heading and nothing else. An empty UserRoles also shows nothing.
-            if ( System.Linq.Enumerable.Any( UserRoles, ( Func<Shared.Security.OktaRole, bool>? ) ( r => r == Shared.Security.OktaRole.Calritro_PowerUser_Administrator ) ) )
+            if ( System.Linq.Enumerable.Any( UserRoles, ( Func<global::Calritro.PowerUsersPortal.Shared.Security.OktaRole, bool>? ) ( r => r == global::Calritro.PowerUsersPortal.Shared.Security.OktaRole.Calritro_PowerUser_Administrator ) ) )
             {
                 // The loading bar sits above the search box, not in its place, so the grid and
                 // search stay laid out while a request runs.
