@@ -48,12 +48,12 @@ public class ZendeskTests
 	{
 		using var context = new AppContext(_server, "admin");
 		var page = context.Render<InternalUser>();
-		page.WaitForAssertion(() => Assert.Equal(10, ZendeskPage.Rows(page).Count), ZendeskPage.Wait);
+		ZendeskPage.Settled(page, () => Assert.Equal(10, ZendeskPage.Rows(page).Count));
 
 		page.FindComponent<RadzenTextBox>().Find("input").Change("tier");
 		ZendeskPage.Button(page, "Search").Click();
-		page.WaitForAssertion(() => Assert.Contains("(16 items)", page.Find(".rz-paginator-summary").TextContent), ZendeskPage.Wait);
-		page.FindAll(".rz-paginator-page").Single(p => p.TextContent.Trim() == "2").Click();
+		ZendeskPage.Settled(page, () => Assert.Contains("(16 items)", page.Find(".rz-paginator-summary").TextContent));
+		page.InvokeAsync(() => page.FindAll(".rz-paginator-page").Single(p => p.TextContent.Trim() == "2").Click()).Wait();
 
 		page.WaitForAssertion(() => Assert.Equal(6, ZendeskPage.Rows(page).Count), ZendeskPage.Wait);
 		Assert.Contains("Page 2 of 2", page.Find(".rz-paginator-summary").TextContent);
@@ -140,6 +140,16 @@ internal static class ZendeskPage
 		page.WaitForAssertion(() => Assert.Equal(rows, Rows(page).Count), Wait);
 		return page;
 	}
+
+	/// <summary>
+	/// Waits for the assertion to pass with no call left running (no progress bar shown).
+	/// </summary>
+	public static void Settled(IRenderedComponent<IComponent> page, Action assertion)
+		=> page.WaitForAssertion(() =>
+		{
+			assertion();
+			Assert.DoesNotContain("Loading...", page.Markup);
+		}, Wait);
 
 	/// <summary>
 	/// Picks an option of the page's n-th drop-down.
