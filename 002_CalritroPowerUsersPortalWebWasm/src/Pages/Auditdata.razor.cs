@@ -224,7 +224,7 @@ public class AuditDataBase : LmsComponentBase
     {
         // Only successful, not yet rolled back, rollback-enabled entries qualify; UAT allows 14
         // days, both sandboxes and production 7, any other environment never.
-        return auditLogModel.Status == OperationStatus.Success
+        return auditLogModel.Status == OperationStatus.Complete
                && !auditLogModel.HasBeenRolledBack
                && auditLogModel.IsRollbackEnabled
                && ((auditLogModel.OperationDate >= DateTime.Now.AddDays(-14) &&
