@@ -9,8 +9,8 @@ using Newtonsoft.Json.Linq;
 namespace PowerUsersPortalApi;
 
 /// <summary>
-/// A seeded audit log entry: the entry, how many days before the server's start it was made, and the
-/// records its change touched.
+/// A seeded audit log entry: the entry, how many days before the server's start it was made (and rolled
+/// back), and the records its change touched.
 /// </summary>
 public class AuditSeed
 {
@@ -23,6 +23,11 @@ public class AuditSeed
 	/// Days between the entry's operation and the server's start.
 	/// </summary>
 	public double AgeInDays { get; set; }
+
+	/// <summary>
+	/// Days between the entry's rollback and the server's start, when it was rolled back.
+	/// </summary>
+	public double? RolledBackAgeInDays { get; set; }
 
 	/// <summary>
 	/// The records the change touched.
@@ -47,6 +52,7 @@ public partial class Store
 		foreach (var seed in LoadSeed<List<AuditSeed>>("audit.json"))
 		{
 			seed.Entry.OperationDate = now.AddDays(-seed.AgeInDays);
+			seed.Entry.RolledBackDate = seed.RolledBackAgeInDays == null ? null : now.AddDays(-seed.RolledBackAgeInDays.Value);
 			AuditLogs.Add(seed.Entry);
 			AuditRows[seed.Entry.Id] = seed.Rows.Cast<object>().ToList();
 			AuditRollbacks[seed.Entry.Id] = new List<Action>();

@@ -15,10 +15,7 @@ public class AuditLogController : ControllerBase
 	/// The shared JSON settings, but writing AuditLogModel's OperationDescription and IsRollbackEnabled,
 	/// which the client model leaves out of its own JSON and reads from the API's.
 	/// </summary>
-	private static readonly JsonSerializerSettings AuditJson = Store.Configure(new JsonSerializerSettings
-	{
-		ContractResolver = new AuditLogContractResolver()
-	});
+	private static readonly JsonSerializerSettings AuditJson = WithAuditLogResolver(Store.Configure(new JsonSerializerSettings()));
 
 	private readonly Store _store;
 
@@ -95,6 +92,12 @@ public class AuditLogController : ControllerBase
 		}
 
 		return error.Length == 0 ? Ok() : BadRequest(error);
+	}
+
+	private static JsonSerializerSettings WithAuditLogResolver(JsonSerializerSettings settings)
+	{
+		settings.ContractResolver = new AuditLogContractResolver();
+		return settings;
 	}
 
 	private sealed class AuditLogContractResolver : DefaultContractResolver
