@@ -41,11 +41,13 @@ public class AuditDataTests
 		page.WaitForAssertion(() => Assert.Contains("Page: 1 of 2", page.Markup), Wait);
 		Assert.Equal(5, page.FindAll("tbody tr").Count);
 		Button(page, "chevron_right").Click();
-		page.WaitForAssertion(() => Assert.Contains("Page: 2 of 2", page.Markup), Wait);
+		page.WaitForAssertion(() => Assert.Single(page.FindAll("tbody tr")), Wait);
+		Assert.Contains("Page: 2 of 2", page.Markup);
 		var oldest = page.Find("tbody tr");
 		var id = int.Parse(oldest.Children[2].TextContent);
 
 		oldest.QuerySelector("button").Click();
+		page.WaitForAssertion(() => Assert.Contains($"with ID of {id}?", page.Markup), Wait);
 		page.FindAll("button").Single(b => b.TextContent.Trim() == "Rollback").Click();
 
 		page.WaitForAssertion(() => Assert.Contains("poweruser", page.Find("tbody tr").Children[11].TextContent), Wait);
@@ -67,8 +69,8 @@ public class AuditDataTests
 
 		var count = _server.Store.AuditLogs.Count;
 		page.WaitForAssertion(() => Assert.Contains($"Page: {(count + 4) / 5} of {(count + 4) / 5}", page.Markup), Wait);
+		page.WaitForAssertion(() => Assert.Equal((count - 1) % 5 + 1, page.FindAll("tbody tr").Count), Wait);
 		Assert.Equal(new[] { false, false, true, true }, PagerDisabled(page));
-		Assert.Equal((count - 1) % 5 + 1, page.FindAll("tbody tr").Count);
 	}
 
 	/// <summary>
