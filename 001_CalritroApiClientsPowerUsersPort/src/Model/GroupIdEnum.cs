@@ -58,6 +58,30 @@ namespace Calritro.ApiClients.PowerUsersPortalApi.Model
         /// Enum _13 for value: 13
         /// </summary>
         [EnumMember(Value = "NUMBER_13")]
-        _13 = 8
+        _13 = 8,
+
+        /// <summary>
+        /// Enum Student for value: Student
+        /// </summary>
+        [EnumMember(Value = "Student")]
+        Student = 9,
+
+        /// <summary>
+        /// Enum PowerUser for value: PowerUser
+        /// </summary>
+        [EnumMember(Value = "PowerUser")]
+        PowerUser = 10,
+
+        /// <summary>
+        /// Enum USM for value: USM
+        /// </summary>
+        [EnumMember(Value = "USM")]
+        USM = 11,
+
+        /// <summary>
+        /// Enum ISM for value: ISM
+        /// </summary>
+        [EnumMember(Value = "ISM")]
+        ISM = 12
     }
 }
