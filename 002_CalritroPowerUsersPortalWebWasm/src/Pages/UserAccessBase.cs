@@ -42,10 +42,10 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
         /// </summary>
         protected static IEnumerable<Operation> Operations => new List<Operation>
         {
-            Operation.AddUserSecondarySchoolAccess,
-            Operation.RemoveUserSecondarySchoolAccess,
-            Operation.AddRemoveUsersSchoolAccess,
-            Operation.EnableDisableUserAccount
+            Operation.GetUserInfo,
+            Operation.AddUserSchoolAccess,
+            Operation.SearchUsers,
+            Operation.ChangeUserEnabledStatus
         };
 
         /// <summary>
@@ -296,7 +296,7 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
                     return;
                 }
 
-                if (ActionType == Operation.EnableDisableUserAccount.ToString())
+                if (ActionType == Operation.ChangeUserEnabledStatus.ToString())
                 {
                     // Only PowerUser, USM and ISM accounts may be enabled or disabled. The check
                     // uses the first access row's group.
@@ -565,7 +565,7 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
         {
             // A true result disables the button. In production at least two characters of initials
             // are required before a bulk change can be sent.
-            var disableBulkAdd = EnvironmentSelection == LmsEnvironment.prd && InitialsInput.Length < 2;
+            var disableBulkAdd = EnvironmentSelection == LmsEnvironment.Production && InitialsInput.Length < 2;
 
             return disableBulkAdd || AccessButtonDisabled;
         }

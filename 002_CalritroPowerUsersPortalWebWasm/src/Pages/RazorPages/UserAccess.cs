@@ -69,7 +69,13 @@ using ServiceStack;
                     // The chosen operation is kept as the enum name string in ActionType. Every
                     // branch below compares against Operation.X.ToString(), so renaming an enum
                     // member changes which sections render.
-                    __Blazor.Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages.UserAccess.TypeInference.CreateMatSelect_0(__builder2, 9, 10, "Choose an Operation", 11, true, 12, ActionType, 13, Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::System.String>(this, global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.CreateInferredEventCallback(this, __value => ActionType = __value, ActionType)), 14, () => ActionType, 15, (__builder3) => {
+                    __builder2.OpenComponent<global::MatBlazor.MatSelect<global::System.String>>(9);
+                    __builder2.AddAttribute(10, "Label", "Choose an Operation");
+                    __builder2.AddAttribute(11, "Outlined", true);
+                    __builder2.AddAttribute(12, "Value", ActionType);
+                    __builder2.AddAttribute(13, "ValueChanged", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<global::System.String>(this, global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.CreateInferredEventCallback(this, __value => ActionType = __value, ActionType)));
+                    __builder2.AddAttribute(14, "ValueExpression", global::Microsoft.AspNetCore.Components.CompilerServices.RuntimeHelpers.TypeCheck<global::System.Linq.Expressions.Expression<global::System.Func<global::System.String>>>(() => ActionType));
+                    __builder2.AddAttribute(15, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder3) => {
                         foreach (var operation in Operations)
                         {
                             // Changing a user's enabled status is offered to administrators only.
@@ -83,13 +89,18 @@ using ServiceStack;
                             // Each option's value is the enum name, and clicking it also calls
                             // SelectOperation, so both the binding and the handler run on
                             // selection.
-                            __Blazor.Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages.UserAccess.TypeInference.CreateMatOption_1(__builder3, 16, 17, operation.ToString(), 18, Microsoft.AspNetCore.Components.EventCallback.Factory.Create<MouseEventArgs>(this, () => SelectOperation(operation)), 19, (__builder4) => {
+                            __builder3.OpenComponent<global::MatBlazor.MatOption<global::System.String>>(16);
+                            __builder3.AddAttribute(17, "Value", operation.ToString());
+                            __builder3.AddAttribute(18, "onclick", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<MouseEventArgs>(this, () => SelectOperation(operation)));
+                            __builder3.AddAttribute(19, "ChildContent", (global::Microsoft.AspNetCore.Components.RenderFragment)((__builder4) => {
                                 __builder4.AddContent(20, GetDescriptionAttribute(operation));
                             }
-                            );
+                            ));
+                            __builder3.CloseComponent();
                         }
                     }
-                    );
+                    ));
+                    __builder2.CloseComponent();
                     __builder2.CloseElement();
                     if (!string.IsNullOrEmpty(ActionType))
                     {
@@ -108,7 +119,7 @@ using ServiceStack;
                     }
                     // The auprod environment also asks for initials. Further down, the username
                     // field and the realm chip both wait for InitialsInput in that environment.
-                    if(EnvironmentSelection == LmsEnvironment.auprod)
+                    if(EnvironmentSelection == LmsEnvironment.ProductionApac)
                     {
                     __builder2.OpenElement(25, "div");
                     __builder2.AddAttribute(26, "class", "mat-layout-grid-cell");
@@ -212,7 +223,7 @@ using ServiceStack;
                     __builder2.AddAttribute(71, "class", "mat-layout-grid-inner");
                         // Outside auprod the username field always shows. In auprod it waits for
                         // initials.
-                        if (EnvironmentSelection != LmsEnvironment.auprod || InitialsInput.Length > 0)
+                        if (EnvironmentSelection != LmsEnvironment.ProductionApac || InitialsInput.Length > 0)
                         {
                     __builder2.OpenElement(72, "div");
                     __builder2.AddAttribute(73, "class", "mat-layout-grid-cell");
