@@ -32,16 +32,15 @@ public partial class Store
 	/// </summary>
 	public int? DistrictIdOfSchool(int? schoolId)
 	{
-		return Schools.FirstOrDefault(s => s.Id == schoolId)?.DistrictID;
+		return schoolId == null ? null : FindSchool(null, null, schoolId.Value)?.District.Id;
 	}
 
 	/// <summary>
-	/// True when the school exists and its district lies in <paramref name="realm"/>.
+	/// True when the school exists in a district of <paramref name="realm"/>.
 	/// </summary>
 	public bool SchoolIsInRealm(int? schoolId, int realm)
 	{
-		var districtId = DistrictIdOfSchool(schoolId);
-		return districtId != null && Districts.Any(d => d.Id == districtId && d.RealmID == realm);
+		return schoolId != null && FindSchool(null, realm, schoolId.Value) != null;
 	}
 
 	/// <summary>
@@ -87,18 +86,17 @@ public partial class Store
 
 	private LMSBusinessDTOUserSchoolDistrictAccessDTO AccessRow(LmsUser user, int schoolId, bool isHomeSchool)
 	{
-		var school = Schools.FirstOrDefault(s => s.Id == schoolId);
-		var district = Districts.FirstOrDefault(d => d.Id == school?.DistrictID);
+		var found = FindSchool(null, null, schoolId);
 		return new LMSBusinessDTOUserSchoolDistrictAccessDTO
 		{
 			UserId = user.Id,
 			Username = user.Username,
 			UsRefId = user.AuthId,
 			GroupId = user.GroupId,
-			DistrictId = district?.Id,
-			DistrictName = district?.Name,
+			DistrictId = found?.District.Id,
+			DistrictName = found?.District.Name,
 			SchoolId = schoolId,
-			SchoolName = school?.Name,
+			SchoolName = found?.School.Name,
 			IsHomeSchool = isHomeSchool
 		};
 	}
@@ -119,6 +117,9 @@ public class LmsUserSeed
 /// </summary>
 public class LmsUser
 {
+	/// <summary>The environment the user lives in.</summary>
+	public LmsEnvironment Environment { get; set; }
+
 	public int Id { get; set; }
 
 	public string Username { get; set; }

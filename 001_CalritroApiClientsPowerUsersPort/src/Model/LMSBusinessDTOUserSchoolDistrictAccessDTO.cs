@@ -77,6 +77,24 @@ namespace Calritro.ApiClients.PowerUsersPortalApi.Model
         public bool? IsHomeSchool { get; set; }
 
         /// <summary>
+        /// Gets or Sets UsRefId
+        /// </summary>
+        [DataMember(Name = "usRefId", EmitDefaultValue = true)]
+        public Guid? UsRefId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets DistrictId
+        /// </summary>
+        [DataMember(Name = "districtId", EmitDefaultValue = true)]
+        public int? DistrictId { get; set; }
+
+        /// <summary>
+        /// Gets or Sets DistrictName
+        /// </summary>
+        [DataMember(Name = "districtName", EmitDefaultValue = true)]
+        public string DistrictName { get; set; }
+
+        /// <summary>
         /// Returns the string presentation of the object
         /// </summary>
         /// <returns>String presentation of the object</returns>

@@ -23,15 +23,16 @@ public class UserAccessController : ControllerBase
 	}
 
 	/// <summary>
-	/// The user with that username: its realm, customer and AuthId and its access rows (home school first).
-	/// HasValue is false for an unknown username.
+	/// The environment's user with that username: its realm, customer and AuthId and its access rows (home
+	/// school first). HasValue is false for an unknown username.
 	/// </summary>
 	[HttpGet("GetUserAccessByUserName")]
 	public ActionResult<UserAccessResult> GetUserAccessByUserName(string username, LmsEnvironment? lmsEnvironment)
 	{
 		lock (_store.SyncRoot)
 		{
-			var user = _store.LmsUsers.FirstOrDefault(u => string.Equals(u.Username, username?.Trim(), StringComparison.OrdinalIgnoreCase));
+			var user = _store.LmsUsers.FirstOrDefault(u => (lmsEnvironment == null || u.Environment == lmsEnvironment)
+				&& string.Equals(u.Username, username?.Trim(), StringComparison.OrdinalIgnoreCase));
 			if (user == null)
 			{
 				return new UserAccessResult
