@@ -13,6 +13,7 @@ using Radzen;
 using Radzen.Blazor;
 using System.IO;
 using System.Text;
+using Operation = Calritro.PowerUsersPortal.Shared.Enums.Operation;
 
 namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
 {

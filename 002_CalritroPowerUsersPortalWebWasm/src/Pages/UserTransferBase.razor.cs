@@ -9,6 +9,7 @@ using MatBlazor;
 using Calritro.PowerUsersPortal.Web.Wasm.Extensions;
 using Radzen.Blazor;
 using Calritro.ApiClients.PowerUsersPortalApi.Client;
+using SharedOperation = Calritro.PowerUsersPortal.Shared.Enums.Operation;
 
 namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
 {
@@ -183,6 +184,7 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
                 UserName = u.Username
             }).ToList();
 
+            await ValidateUsersToTransferAsync();
             await TransferUsersAsync();
             await FilterUsersReference?.UpdateGrid?.Invoke(null);
         }
@@ -238,7 +240,7 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
             {
                 // For other action types, a list that still holds failed users is kept so those
                 // failures stay visible.
-                if (ActionType == Operation.Transfer.ToString() || ValidatedUsersToBeTransferred.All(u => u.CanBeTransferred))
+                if (ActionType == SharedOperation.TransferUsers.ToString() || ValidatedUsersToBeTransferred.All(u => u.CanBeTransferred))
                 {
                     ValidatedUsersToBeTransferred.Clear();    
                 }

@@ -8,6 +8,7 @@ using Calritro.ApiClients.PowerUsersPortalApi.Model;
 using Calritro.PowerUsersPortal.Web.Wasm.Extensions;
 using Calritro.PowerUsersPortal.Web.Wasm.Models;
 using MatBlazor;
+using SharedOperation = Calritro.PowerUsersPortal.Shared.Enums.Operation;
 
 namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.BaseClasses
 {
@@ -44,7 +45,7 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.BaseClasses
             UserExternalIdUpdatesApi = PupApiClientFactory.CreateUserExternalIdUpdatesApi();
         }
 
-        protected void SelectOperation(Operation operation) => ActionType = operation.ToString();
+        protected void SelectOperation(SharedOperation operation) => ActionType = operation.ToString();
 
         protected async Task LoadDataFromCsvFiles(IEnumerable<IMatFileUploadEntry> files)
         {

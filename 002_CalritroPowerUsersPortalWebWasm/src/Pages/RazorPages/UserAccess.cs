@@ -41,6 +41,7 @@ using Microsoft.Extensions.DependencyInjection;
 using Radzen;
 using Satts.AwsComponents.Input;
 using ServiceStack;
+using Operation = Calritro.PowerUsersPortal.Shared.Enums.Operation;
 
     [global::Microsoft.AspNetCore.Components.RouteAttribute("/userAccess")]
     public class UserAccess : UserAccessBase

@@ -83,16 +83,15 @@ public class UserExternalIdUpdates : UserExternalIdUpdatesBase
         {
             options.OpenComponent<MatOption<string>>(16);
             options.AddAttribute(17, "Value", SharedOperation.UpdateUserExternalIdsFromFile.ToString());
-            // Clicking an option also tells the base class which operation is chosen, using the
-            // ApiOperation enum rather than the SharedOperation string. The two must name the same
-            // operation.
-            options.AddAttribute(18, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, () => SelectOperation(ApiOperation.UpdateUserExternalIdsFromFile)));
+            // Clicking an option also tells the base class which operation is chosen, with the
+            // same SharedOperation member the option's value names.
+            options.AddAttribute(18, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, () => SelectOperation(SharedOperation.UpdateUserExternalIdsFromFile)));
             options.AddAttribute(19, "ChildContent", (RenderFragment)(option => option.AddContent(20, LmsComponentBase.GetDescriptionAttribute(SharedOperation.UpdateUserExternalIdsFromFile))));
             options.CloseComponent();
             options.AddMarkupContent(21, "\n                            ");
             options.OpenComponent<MatOption<string>>(22);
             options.AddAttribute(23, "Value", SharedOperation.UpdateUserExternalIdsByFilter.ToString());
-            options.AddAttribute(24, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, () => SelectOperation(ApiOperation.UpdateUserExternalIdsByFilter)));
+            options.AddAttribute(24, "onclick", EventCallback.Factory.Create<MouseEventArgs>(this, () => SelectOperation(SharedOperation.UpdateUserExternalIdsByFilter)));
             options.AddAttribute(25, "ChildContent", (RenderFragment)(option => option.AddContent(26, LmsComponentBase.GetDescriptionAttribute(SharedOperation.UpdateUserExternalIdsByFilter))));
             options.CloseComponent();
         }));

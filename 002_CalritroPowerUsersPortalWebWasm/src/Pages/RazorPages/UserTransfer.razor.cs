@@ -15,5 +15,8 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages;
 [Route("/userTransfer")]
 public partial class UserTransfer : UserTransferBase
 {
-    
+    /// <summary>
+    /// Opens or closes the panel that explains the CSV transfer steps.
+    /// </summary>
+    protected bool TransferUsersExpanded { get; set; }
 }
