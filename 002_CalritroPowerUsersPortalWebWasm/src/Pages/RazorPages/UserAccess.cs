@@ -118,9 +118,10 @@ using Operation = Calritro.PowerUsersPortal.Shared.Enums.Operation;
                     __builder2.CloseElement();
                         }
                     }
-                    // The auprod environment also asks for initials. Further down, the username
-                    // field and the realm chip both wait for InitialsInput in that environment.
-                    if(EnvironmentSelection == LmsEnvironment.ProductionApac)
+                    // The production environments ask for initials (bulk updates in Production need
+                    // them). Further down, the username field waits for InitialsInput in auprod,
+                    // and the realm chip waits for it everywhere.
+                    if(EnvironmentSelection == LmsEnvironment.Production || EnvironmentSelection == LmsEnvironment.ProductionApac)
                     {
                     __builder2.OpenElement(25, "div");
                     __builder2.AddAttribute(26, "class", "mat-layout-grid-cell");
