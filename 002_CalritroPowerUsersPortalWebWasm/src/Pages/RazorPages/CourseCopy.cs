@@ -76,9 +76,9 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages
                         __builder2.AddMarkupContent(17, "\n                    ");
                         __builder2.OpenElement(18, "div");
                         __builder2.AddAttribute(19, "class", "mat-layout-grid-cell");
-                        // The initials input exists only for the CB environment. Other
-                        // environments never call InitialsInputHandler.
-                        if (EnvironmentSelection == LmsEnvironment.CB)
+                        // The initials input exists for the CB environment and for Production,
+                        // where the copy button waits for valid initials.
+                        if (EnvironmentSelection == LmsEnvironment.CB || EnvironmentSelection == LmsEnvironment.Production)
                         {
                         __builder2.OpenComponent<Calritro.PowerUsersPortal.Web.Wasm.Components.InitialsSelector>(20);
                         __builder2.AddAttribute(21, "OnChangeSendInitialsInput", Microsoft.AspNetCore.Components.EventCallback.Factory.Create<string>(this, InitialsInputHandler));
