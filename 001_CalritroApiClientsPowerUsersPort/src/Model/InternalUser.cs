@@ -37,7 +37,7 @@ namespace Calritro.ApiClients.PowerUsersPortalApi.Model
         /// <param name="lastLoginAt">lastLoginAt</param>
         /// <param name="createdAt">createdAt</param>
         /// <param name="updatedAt">updatedAt</param>
-        public InternalUser(double? id = default(double?), string email = default(string), string role = default(string), int? roleType = default(int?), double? customRoleId = default(double?), bool? active = default(bool?), bool? suspended = default(bool?), List<string> tags = default(List<string>), bool? chatOnly = default(bool?), bool? restrictedAgent = default(bool?), DateTimeOffset? lastLoginAt = default(DateTimeOffset?), DateTimeOffset? createdAt = default(DateTimeOffset?), DateTimeOffset? updatedAt = default(DateTimeOffset?))
+        public InternalUser(double? id = default(double?), string email = default(string), string role = default(string), int? roleType = default(int?), double? customRoleId = default(double?), bool? active = default(bool?), bool? suspended = default(bool?), string tags = default(string), bool? chatOnly = default(bool?), bool? restrictedAgent = default(bool?), DateTimeOffset? lastLoginAt = default(DateTimeOffset?), DateTimeOffset? createdAt = default(DateTimeOffset?), DateTimeOffset? updatedAt = default(DateTimeOffset?))
         {
             this.Id = id;
             this.Email = email;
@@ -100,7 +100,7 @@ namespace Calritro.ApiClients.PowerUsersPortalApi.Model
         /// Gets or Sets Tags
         /// </summary>
         [DataMember(Name = "tags", EmitDefaultValue = true)]
-        public List<string> Tags { get; set; }
+        public string Tags { get; set; }
 
         /// <summary>
         /// Gets or Sets ChatOnly
@@ -219,9 +219,8 @@ namespace Calritro.ApiClients.PowerUsersPortalApi.Model
                 ) && 
                 (
                     this.Tags == input.Tags ||
-                    this.Tags != null &&
-                    input.Tags != null &&
-                    this.Tags.SequenceEqual(input.Tags)
+                    (this.Tags != null &&
+                    this.Tags.Equals(input.Tags))
                 ) && 
                 (
                     this.ChatOnly == input.ChatOnly ||
