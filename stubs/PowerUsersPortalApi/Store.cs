@@ -3,6 +3,7 @@
 using Calritro.ApiClients.PowerUsersPortalApi.Model;
 using Newtonsoft.Json;
 using Newtonsoft.Json.Converters;
+using Newtonsoft.Json.Linq;
 using Newtonsoft.Json.Serialization;
 
 namespace PowerUsersPortalApi;
@@ -51,7 +52,8 @@ public partial class Store
 	public List<AuditLogModel> AuditLogs { get; } = new();
 
 	/// <summary>
-	/// The records each audit entry's change touched, by audit log id (the entry's data download).
+	/// The records each audit entry's change touched, as they stood when it was written, by audit log id (the
+	/// entry's data download).
 	/// </summary>
 	public Dictionary<int, List<object>> AuditRows { get; } = new();
 
@@ -85,7 +87,9 @@ public partial class Store
 				AuditRollbacks[entry.Id] = new List<Action>();
 			}
 
-			AuditRows[entry.Id].AddRange(rows ?? Enumerable.Empty<object>());
+			// Copied now, so the download shows what the change wrote, not what later changes or a rollback left.
+			var serializer = JsonSerializer.Create(JsonSettings);
+			AuditRows[entry.Id].AddRange((rows ?? Enumerable.Empty<object>()).Select(r => JObject.FromObject(r, serializer)));
 			if (rollback != null)
 			{
 				AuditRollbacks[entry.Id].Add(rollback);

@@ -3,6 +3,7 @@ using Bunit;
 using Calritro.ApiClients.PowerUsersPortalApi.Model;
 using Calritro.PowerUsersPortal.Tests.Infrastructure;
 using Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages;
+using ClosedXML.Excel;
 using Microsoft.AspNetCore.Components.Web;
 using Radzen.Blazor.Rendering;
 using Xunit;
@@ -12,7 +13,7 @@ namespace Calritro.PowerUsersPortal.Tests.Jobs;
 
 /// <summary>
 /// The audit data page (AuditDataBase with the real factory and AuditLogApi over HTTP to the stand-in
-/// server): paging through filtered entries, rolling one back, and the pager's buttons.
+/// server): paging through filtered entries, rolling one back and downloading it, and the pager's buttons.
 /// </summary>
 [Collection("Server")]
 public class AuditDataTests
@@ -25,13 +26,12 @@ public class AuditDataTests
 	[Fact]
 	public void FilteredEntriesArePagedAndAnAllowedEntryIsRolledBack()
 	{
-		var courseName = "Algebra II";
+		var course = new Dictionary<string, object> { ["CourseName"] = "Algebra III" };
 		for (var i = 0; i < 6; i++)
 		{
 			_server.Store.WriteAudit(Operation.CourseUpdate, "Production", "poweruser", "QZX",
-				new object[] { new { CourseName = "Algebra III" } }, () => courseName = "Algebra II");
+				new object[] { course }, () => course["CourseName"] = "Algebra II");
 		}
-		courseName = "Algebra III";
 		using var context = Context();
 		var page = context.Render<AuditData>();
 		page.WaitForAssertion(() => Assert.Contains("Page: 1 of", page.Markup), Wait);
@@ -54,7 +54,14 @@ public class AuditDataTests
 		Assert.Equal("True", page.Find("tbody tr").Children[10].TextContent);
 		Assert.True(page.Find("tbody tr button").HasAttribute("disabled"));
 		Assert.True(_server.Store.AuditLogs.Single(a => a.Id == id).HasBeenRolledBack);
-		Assert.Equal("Algebra II", courseName);
+		Assert.Equal("Algebra II", course["CourseName"]);
+
+		// The download holds the row as the change wrote it, not as the rollback left it.
+		page.Find("tbody tr").QuerySelectorAll("button")[1].Click();
+		page.WaitForAssertion(() => Assert.Single(context.JSInterop.Invocations["FileSaveAsExcel"]), Wait);
+		var file = (string)context.JSInterop.Invocations["FileSaveAsExcel"].Single().Arguments[1];
+		using var workbook = new XLWorkbook(new MemoryStream(Convert.FromBase64String(file)));
+		Assert.Equal("Algebra III", workbook.Worksheet(1).Cell(2, 1).GetString());
 	}
 
 	[Fact]
