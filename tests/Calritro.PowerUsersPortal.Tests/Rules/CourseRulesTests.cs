@@ -2,6 +2,7 @@ using System.Text;
 using Bunit;
 using Calritro.ApiClients.PowerUsersPortalApi.Model;
 using Calritro.PowerUsersPortal.Tests.Infrastructure;
+using Calritro.PowerUsersPortal.Web.Wasm.Components;
 using Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages;
 using MatBlazor;
 using Microsoft.Extensions.DependencyInjection;
@@ -12,7 +13,8 @@ using AppContext = Calritro.PowerUsersPortal.Tests.Infrastructure.AppContext;
 namespace Calritro.PowerUsersPortal.Tests.Rules;
 
 /// <summary>
-/// The rules the course jobs rest on: reading the CSV, batching the update, and the initials.
+/// The rules the course jobs rest on: reading the CSV, batching the update, the initials, and the
+/// environment list.
 /// </summary>
 [Collection("Server")]
 public class CourseRulesTests
@@ -65,19 +67,19 @@ public class CourseRulesTests
 	}
 
 	[Fact]
-	public void InitialsOfTwoToFourLettersAreRequiredInProductionOnly()
+	public async Task InitialsOfTwoToFourLettersAreRequiredInProductionOnly()
 	{
 		using var context = new AppContext(_server, "accounts");
 		var page = context.Render<InitialsOf>();
 
 		page.WaitForAssertion(() => Assert.Equal(LmsEnvironment.Production, page.Instance.Environment), Wait);
 		Assert.False(page.Instance.Valid);
-		page.InvokeAsync(() => page.Instance.Type("ab"));
+		await page.InvokeAsync(() => page.Instance.Type("ab"));
 		Assert.True(page.Instance.Valid);
-		page.InvokeAsync(() => page.Instance.Type("abcde"));
+		await page.InvokeAsync(() => page.Instance.Type("abcde"));
 		Assert.False(page.Instance.Valid);
 
-		page.InvokeAsync(() => page.Instance.Choose(LmsEnvironment.Development));
+		await page.InvokeAsync(() => page.Instance.Choose(LmsEnvironment.Development));
 		Assert.True(page.Instance.Valid);
 	}
 
@@ -93,5 +95,14 @@ public class CourseRulesTests
 		public Task Type(string initials) => InitialsInputHandler(initials);
 
 		public Task Choose(LmsEnvironment environment) => EnvironmentClickHandler(environment);
+	}
+
+	[Fact]
+	public void TheEnvironmentSelectorSignsInBeforeItFetchesTheEnvironments()
+	{
+		using var context = new AppContext(_server, "admin");
+		var selector = context.Render<EnvironmentSelector>();
+
+		selector.WaitForAssertion(() => Assert.Contains(">Production</option>", selector.Markup), Wait);
 	}
 }
