@@ -16,8 +16,8 @@ public class EnvironmentSelectorBase : AuthenticationBase
     protected override async Task OnInitializedAsync()
     {
         EnvironmentList = new List<LmsEnvironment>();
-        await InitializeEnvironmentList();
         await base.OnInitializedAsync();
+        await InitializeEnvironmentList();
     }
 
     #region Methods
