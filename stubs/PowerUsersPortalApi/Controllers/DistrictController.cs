@@ -87,7 +87,7 @@ public class DistrictController : ControllerBase
 	}
 
 	/// <summary>
-	/// One district of an environment; 404 when there is none.
+	/// One district of an environment; no content when there is none (the page reads that as a null district).
 	/// </summary>
 	[HttpGet("DistrictById")]
 	public ActionResult<AuthenticationApiDTOsDistrictDTO> DistrictById(LmsEnvironment? lmsEnvironment, int? districtId)
@@ -95,7 +95,7 @@ public class DistrictController : ControllerBase
 		var district = _store.DistrictsIn(lmsEnvironment).FirstOrDefault(d => d.Id == districtId);
 		if (district == null)
 		{
-			return NotFound($"District {districtId} was not found.");
+			return NoContent();
 		}
 
 		return new AuthenticationApiDTOsDistrictDTO

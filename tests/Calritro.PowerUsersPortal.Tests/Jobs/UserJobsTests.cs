@@ -2,7 +2,9 @@ using Bunit;
 using Calritro.ApiClients.PowerUsersPortalApi.Model;
 using Calritro.PowerUsersPortal.Tests.Infrastructure;
 using Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages;
+using MatBlazor;
 using Microsoft.AspNetCore.Components.Forms;
+using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 using AppContext = Calritro.PowerUsersPortal.Tests.Infrastructure.AppContext;
 using SharedOperation = Calritro.PowerUsersPortal.Shared.Enums.Operation;
@@ -67,6 +69,18 @@ public class UserJobsTests
 		Assert.Equal("oak.student5", page.Instance.Failed.Single().UserName);
 		Assert.Equal("S-3005", _server.Store.LmsUsers.Single(u => u.Id == 5009).ExternalUserId);
 		Assert.Equal("S-9006", _server.Store.LmsUsers.Single(u => u.Id == 5010).ExternalUserId);
+	}
+
+	[Fact]
+	public async Task AnUnknownDistrictGivesThePagesMessage()
+	{
+		using var context = new AppContext(_server, "admin");
+		var page = context.Render<ExternalIdPage>();
+		page.WaitForState(() => page.Instance.Ready, Wait);
+
+		await page.InvokeAsync(() => page.Instance.RequestDistrict(LmsEnvironment.Production, 999));
+
+		Assert.Equal("An error occurred when retrieving district 999.", context.Services.GetRequiredService<IMatToaster>().Toasts.Last().Message);
 	}
 
 	[Fact]
