@@ -15,7 +15,8 @@ namespace Calritro.PowerUsersPortal.Tests.Rules;
 
 /// <summary>
 /// The rules the user jobs rest on: the filtered user grid's paging and selection, transfers sent in
-/// batches of 50 under one audit entry, duplicate new external ids refused, initials in production.
+/// batches of 50 under one audit entry, duplicate new external ids refused, initials in production,
+/// and the environment selector the transfer page shows on its first render.
 /// </summary>
 [Collection("Server")]
 public class UserRulesTests
@@ -45,6 +46,15 @@ public class UserRulesTests
 		Assert.Empty(filter.Instance.Selected);
 		await filter.InvokeAsync(() => filter.Instance.SelectAll());
 		Assert.Equal(filter.Instance.Rows, filter.Instance.Selected);
+	}
+
+	[Fact]
+	public void EnvironmentSelectorSignsInBeforeListingTheEnvironments()
+	{
+		using var context = new AppContext(_server, "admin");
+		var selector = context.Render<EnvironmentSelector>();
+
+		selector.WaitForAssertion(() => Assert.Contains(selector.FindAll("option"), o => o.TextContent.Trim() == "Production"), Wait);
 	}
 
 	[Fact]
