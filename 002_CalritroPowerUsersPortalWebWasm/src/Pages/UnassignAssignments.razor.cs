@@ -55,6 +55,7 @@ public class UnassignAssignmentsBase : OdyComponentBase
             // the account itself is scripted.
             this.AllDistrictSchools = true;
             this.Schools.Clear();
+            this.SelectedSchools.Clear();
 
             this.Account = await this.UnassignAssignmentsApi.ApiUnassignAssignmentsAccountDetailsFromLabNumberGetAsync(this.LabNumber);
 

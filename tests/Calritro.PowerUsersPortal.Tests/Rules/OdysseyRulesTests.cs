@@ -52,6 +52,25 @@ public class OdysseyRulesTests
 	}
 
 	[Fact]
+	public void ANewLookupScriptsOnlyTheNewAccount()
+	{
+		using var context = new AppContext(_server, "poweruser");
+		var page = OdysseyPage.Unassign(context, "100000");
+		page.WaitForAssertion(() => page.Find("input[role=switch]"), OdysseyPage.Wait);
+		page.Find("input[role=switch]").Change(false);
+		page.WaitForAssertion(() => Assert.Equal(2, page.FindAll("tbody tr").Count), OdysseyPage.Wait);
+		page.FindAll("tbody input[type=checkbox]")[1].Change(true);
+		OdysseyPage.Field(page, "Lab Number").Input("100001");
+		OdysseyPage.Button(page, "Get Account Information").Click();
+		page.WaitForAssertion(() => Assert.DoesNotContain(page.FindAll("input[role=switch]"), _ => true), OdysseyPage.Wait);
+		OdysseyPage.Button(page, "Create script").Click();
+
+		var script = OdysseyPage.SavedScript(context, page, "sqlUnassignScript_Lincoln Elementary School_");
+		Assert.DoesNotContain("Springfield Unified School District", script);
+		Assert.DoesNotContain("Washington Middle School", script);
+	}
+
+	[Fact]
 	public void ADateRangeLeavesOutTheStudentsDeletedOutsideIt()
 	{
 		using var context = new AppContext(_server, "library");
