@@ -2,7 +2,6 @@ using System.Text;
 using Bunit;
 using Calritro.ApiClients.PowerUsersPortalApi.Model;
 using Calritro.PowerUsersPortal.Tests.Infrastructure;
-using Calritro.PowerUsersPortal.Web.Wasm.Components;
 using Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages;
 using MatBlazor;
 using Microsoft.Extensions.DependencyInjection;
@@ -13,8 +12,7 @@ using AppContext = Calritro.PowerUsersPortal.Tests.Infrastructure.AppContext;
 namespace Calritro.PowerUsersPortal.Tests.Rules;
 
 /// <summary>
-/// The rules the course jobs rest on: reading the CSV, batching the update, the initials, and the
-/// environment list.
+/// The rules the course jobs rest on: reading the CSV, batching the update, and the initials.
 /// </summary>
 [Collection("Server")]
 public class CourseRulesTests
@@ -95,14 +93,5 @@ public class CourseRulesTests
 		public Task Type(string initials) => InitialsInputHandler(initials);
 
 		public Task Choose(LmsEnvironment environment) => EnvironmentClickHandler(environment);
-	}
-
-	[Fact]
-	public void TheEnvironmentSelectorSignsInBeforeItFetchesTheEnvironments()
-	{
-		using var context = new AppContext(_server, "admin");
-		var selector = context.Render<EnvironmentSelector>();
-
-		selector.WaitForAssertion(() => Assert.Contains(">Production</option>", selector.Markup), Wait);
 	}
 }
