@@ -86,10 +86,12 @@ public class InternalUserBase : ZendeskComponentBase
     }
 
     /// <summary>
-    /// Only stores the text; the caller must run GetInternalUsersPagedAsync to apply it.
+    /// Only stores the text and goes back to the first page; the caller must run
+    /// GetInternalUsersPagedAsync to apply it.
     /// </summary>
     protected static void ChangeSearchText(string searchText)
     {
+        InternalUsersGrid.CurrentPage = 0;
         SearchText = searchText;
     }
 }

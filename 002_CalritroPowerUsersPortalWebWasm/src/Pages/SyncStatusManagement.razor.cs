@@ -108,6 +108,14 @@ public class SyncStatusManagementBase : ZendeskComponentBase
 
     protected void EditRow(SyncStatus syncStatus)
     {
+        // A row being added (no Id yet) is inserted again: the grid's EditRow would cancel it.
+        if (syncStatus.Id == 0)
+        {
+            this.SyncStatusGrid.CancelEditRow(syncStatus);
+            this.SyncStatusGrid.InsertRow(syncStatus);
+            return;
+        }
+
         this.SyncStatusGrid.EditRow(syncStatus);
     }
 

@@ -1,5 +1,6 @@
 namespace Calritro.PowerUsersPortal.Web.Wasm.Shared
 {
+    using Blazored.LocalStorage;
     using Blazored.SessionStorage;
     using Calritro.PowerUsersPortal.Shared.Extensions;
     using Calritro.PowerUsersPortal.Shared.Security;
@@ -22,6 +23,9 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Shared
 
         [Inject]
         private ISessionStorageService _sessionStorageService { get; set; }
+
+        [Inject]
+        private ILocalStorageService _localStorageService { get; set; }
 
         [Inject]
         private SignOutSessionStateManager _signOutManager { get; set; }
@@ -102,15 +106,17 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Shared
         }
 
         /// <summary>
-        /// The stored role is removed and the sign-out state is set concurrently, and navigation
-        /// waits for both. The logout page only accepts a sign-out that was first recorded through
+        /// The stored role and the cached user are removed and the sign-out state is set
+        /// concurrently, and navigation waits for all three, so the next sign-in reads its own
+        /// groups. The logout page only accepts a sign-out that was first recorded through
         /// SetSignOutState.
         /// </summary>
         private async Task BeginSignOut(MouseEventArgs args)
         {
             var enableImpersonation = _sessionStorageService.RemoveItemAsync(ImpersonationRoleString).AsTask();
+            var removeUser = _localStorageService.RemoveItemAsync("OktaUser").AsTask();
             var signoutTask = _signOutManager.SetSignOutState().AsTask();
-            await Task.WhenAll(enableImpersonation, signoutTask);
+            await Task.WhenAll(enableImpersonation, removeUser, signoutTask);
             _navigation.NavigateTo("authentication/logout");
         }
 

@@ -3,7 +3,10 @@ using Calritro.PowerUsersPortal.Shared.Security;
 using Calritro.PowerUsersPortal.Tests.Infrastructure;
 using Calritro.PowerUsersPortal.Web.Wasm.Components;
 using Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages;
+using Calritro.PowerUsersPortal.Web.Wasm.Shared;
+using Blazored.LocalStorage;
 using Microsoft.AspNetCore.Components;
+using Microsoft.AspNetCore.Components.WebAssembly.Authentication;
 using Microsoft.Extensions.DependencyInjection;
 using Xunit;
 using AppContext = Calritro.PowerUsersPortal.Tests.Infrastructure.AppContext;
@@ -23,9 +26,10 @@ public class SignInTests
 	public SignInTests(StubServer server) => _server = server;
 
 	[Fact]
-	public void SignedInUserGetsTheRolesOfTheirGroupsAndUnknownGroupsAreDropped()
+	public async Task SignedInUserGetsTheRolesOfTheirGroupsAndUnknownGroupsAreDropped()
 	{
 		using var context = new AppContext(_server, "accounts");
+		context.Services.AddScoped<SignOutSessionStateManager>();
 
 		var user = context.Render<RolesOf>();
 
@@ -33,6 +37,14 @@ public class SignInTests
 		user.WaitForAssertion(() => Assert.Equal(
 			new[] { OktaRole.AccountManager, OktaRole.Rostering, OktaRole.CalritroEmployee },
 			user.Instance.Roles), Wait);
+
+		// Logging out forgets the cached user, so the next sign-in reads its own groups.
+		var storage = context.Services.GetRequiredService<ILocalStorageService>();
+		Assert.True(await storage.ContainKeyAsync("OktaUser"));
+		var display = context.Render<LoginDisplay>();
+		display.FindAll("button").Single(b => b.TextContent.Contains("Log out")).Click();
+		display.WaitForAssertion(() => Assert.EndsWith("/authentication/logout", context.Services.GetRequiredService<NavigationManager>().Uri), Wait);
+		Assert.False(await storage.ContainKeyAsync("OktaUser"));
 	}
 
 	[Fact]

@@ -44,15 +44,18 @@ public class ZendeskTests
 	}
 
 	[Fact]
-	public void SearchedInternalUsersShowTheirSecondPage()
+	public void SearchedInternalUsersStartOnTheFirstPageAndShowTheirSecondPage()
 	{
 		using var context = new AppContext(_server, "admin");
 		var page = context.Render<InternalUser>();
 		ZendeskPage.Settled(page, () => Assert.Equal(10, ZendeskPage.Rows(page).Count));
+		page.InvokeAsync(() => page.FindAll(".rz-paginator-page").Single(p => p.TextContent.Trim() == "3").Click()).Wait();
+		ZendeskPage.Settled(page, () => Assert.Equal(3, ZendeskPage.Rows(page).Count));
 
 		page.FindComponent<RadzenTextBox>().Find("input").Change("tier");
 		ZendeskPage.Button(page, "Search").Click();
-		ZendeskPage.Settled(page, () => Assert.Contains("(16 items)", page.Find(".rz-paginator-summary").TextContent));
+		ZendeskPage.Settled(page, () => Assert.Contains("Page 1 of 2 (16 items)", page.Find(".rz-paginator-summary").TextContent));
+		Assert.Equal(10, ZendeskPage.Rows(page).Count);
 		page.InvokeAsync(() => page.FindAll(".rz-paginator-page").Single(p => p.TextContent.Trim() == "2").Click()).Wait();
 
 		page.WaitForAssertion(() => Assert.Equal(6, ZendeskPage.Rows(page).Count), ZendeskPage.Wait);
@@ -91,9 +94,12 @@ public class ZendeskTests
 		var before = Statuses().Max(s => s.Id);
 		var page = context.Render<SyncStatusManagement>();
 		ZendeskPage.Button(page, "Add").Click();
+		// Retry Count, the row's last editor.
+		page.WaitForAssertion(() => ZendeskPage.Rows(page)[0].QuerySelectorAll(".rz-spinner-input").Last().Change("3"), ZendeskPage.Wait);
 		ZendeskPage.RowButton(page, "save").Click();
 
-		page.WaitForAssertion(() => Assert.False(Statuses().Single(s => s.Id > before).Complete), ZendeskPage.Wait);
+		page.WaitForAssertion(() => Assert.Equal(3, Statuses().Single(s => s.Id > before).RetryCount), ZendeskPage.Wait);
+		Assert.False(Statuses().Single(s => s.Id > before).Complete);
 		var added = Statuses().Single(s => s.Id > before).Id.ToString();
 		page.WaitForAssertion(() => Assert.Equal(added, ZendeskPage.Cells(page, 0)[2]), ZendeskPage.Wait);
 
