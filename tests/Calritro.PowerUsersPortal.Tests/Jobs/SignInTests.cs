@@ -1,10 +1,10 @@
+using Blazored.LocalStorage;
 using Bunit;
 using Calritro.PowerUsersPortal.Shared.Security;
 using Calritro.PowerUsersPortal.Tests.Infrastructure;
 using Calritro.PowerUsersPortal.Web.Wasm.Components;
 using Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages;
 using Calritro.PowerUsersPortal.Web.Wasm.Shared;
-using Blazored.LocalStorage;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.WebAssembly.Authentication;
 using Microsoft.Extensions.DependencyInjection;
