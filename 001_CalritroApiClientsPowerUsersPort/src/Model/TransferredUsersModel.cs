@@ -120,11 +120,12 @@ namespace Calritro.ApiClients.PowerUsersPortalApi.Model
             unchecked // Overflow is fine, just wrap
             {
                 // Example: AuditLogId 7 with a null list gives 41*59+7 = 2426. A list, when
-                // present, adds its own GetHashCode.
+                // present, adds the hash code of each entry in order.
                 int hashCode = 41;
                 hashCode = hashCode * 59 + this.AuditLogId.GetHashCode();
                 if (this.TransferredUsers != null)
-                    hashCode = hashCode * 59 + this.TransferredUsers.GetHashCode();
+                    foreach (var transferredUser in this.TransferredUsers)
+                        hashCode = hashCode * 59 + (transferredUser == null ? 0 : transferredUser.GetHashCode());
                 return hashCode;
             }
         }
