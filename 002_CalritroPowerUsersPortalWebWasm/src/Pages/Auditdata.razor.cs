@@ -159,7 +159,7 @@ public class AuditDataBase : LmsComponentBase
 
         // Resets to the first page when a smaller total or larger page size leaves the index past
         // the end.
-        if (PageNumber > PageCount)
+        if (PageNumber >= PageCount)
             PageNumber = 0;
 
         if (PageCount <= 1)
