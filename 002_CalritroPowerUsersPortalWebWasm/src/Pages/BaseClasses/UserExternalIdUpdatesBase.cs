@@ -248,28 +248,38 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.BaseClasses
         protected async Task InitializeAuthApiAndRequestDistrictInfo()
         {
             await InvertTableIsLoadingBool();
-            var districtModel =
-                await DistrictApi.ApiDistrictDistrictByIdGetAsync(EnvironmentSelection, DistrictId);
 
-            if (districtModel is not null)
+            try
             {
-                District = districtModel;
-                District.RealmID ??= districtModel.RealmID;
-                // The realm selection comes from the fetched district, and the later validate and
-                // update calls parse it as an int.
-                RealmSelection = District.RealmID.ToString();
-                await Toaster.SetMatToast(
-                    $"Successfully retrieved the details for {District.Name}",
-                    MatToastType.Success);
-            }
-            else
-            {
-                await Toaster.SetMatToast(
-                    $"An error occurred when retrieving district {DistrictId}.",
-                    MatToastType.Danger);
-            }
+                var districtModel =
+                    await DistrictApi.ApiDistrictDistrictByIdGetAsync(EnvironmentSelection, DistrictId);
 
-            await InvertTableIsLoadingBool();
+                if (districtModel is not null)
+                {
+                    District = districtModel;
+                    District.RealmID ??= districtModel.RealmID;
+                    // The realm selection comes from the fetched district, and the later validate and
+                    // update calls parse it as an int.
+                    RealmSelection = District.RealmID.ToString();
+                    await Toaster.SetMatToast(
+                        $"Successfully retrieved the details for {District.Name}",
+                        MatToastType.Success);
+                }
+                else
+                {
+                    await Toaster.SetMatToast(
+                        $"An error occurred when retrieving district {DistrictId}.",
+                        MatToastType.Danger);
+                }
+            }
+            catch (Exception ex)
+            {
+                await Toaster.SetMatToast(ex);
+            }
+            finally
+            {
+                await InvertTableIsLoadingBool();
+            }
         }
 
         /// <summary>
