@@ -163,8 +163,11 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
             var masterSchoolBuildIds = MasterBuildIdList.Where(m => m.CourseId.HasValue)
                 .Select(m => m.CourseId.GetValueOrDefault()).ToList();
 
-            // Returns before the call, so SchoolBuildIdList and the count keep their earlier
-            // values. ResetMasterBuildData, run on edition change, zeroes the count.
+            SchoolBuildIdList.Clear();
+            CountSchoolBuildsToBeAffected = 0;
+
+            // Returns before the call, with SchoolBuildIdList and the count already cleared.
+            // ResetMasterBuildData, run on edition change, zeroes the count.
             if (EditionSelection == Edition.Edf || masterSchoolBuildIds.Count == 0)
             {
                 await Toaster.SetMatToast("No school builds to be deprecated.", MatToastType.Info);
