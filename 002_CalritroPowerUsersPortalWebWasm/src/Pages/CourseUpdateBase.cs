@@ -135,9 +135,8 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
             var coursesBatch = new List<CourseUpdateOptionalModel>();
 
             int batchRound = 0;
-            // A batch whose response is invalid or empty is skipped without stopping the loop.
-            // ValidatedCourses can then hold fewer rows than the file, and the checks below do not
-            // notice.
+            // A batch whose response is invalid or empty clears ValidatedCourses and stops the loop,
+            // so the checks in ValidateCourses treat the whole validation as failed.
             while (CoursesFromCsvFile.BatchContainsItems(ref coursesBatch, batchRound++, BatchSize))
             {
                 var response =
@@ -146,6 +145,11 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
 
                 if (await IsValidApiResponseAsync(response) && response.Data?.ValidatedCourses?.Count > 0)
                     ValidatedCourses.AddRange(response.Data.ValidatedCourses);
+                else
+                {
+                    ValidatedCourses.Clear();
+                    return;
+                }
             }
         }
 
