@@ -275,7 +275,7 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
 
         private async Task<List<IdAndNamePair>> TrySetLicenseTypeAsync(string name)
         {
-            var results = await LocalStorageService.GetItemAsync<List<IdAndNamePair>>(name);
+            var results = await LocalStorageService.GetItemAsync<List<IdAndNamePair>>($"{name}_{EnvironmentSelection}");
 
             // An empty cached list counts as missing and triggers an API call, so an empty result
             // is never served from the cache.
@@ -301,7 +301,7 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
 
         private Task SetItemInLocalStorageAsync(string name, List<IdAndNamePair> idAndNamePairs)
         {
-            return LocalStorageService.SetItemAsync(name, idAndNamePairs).AsTask();
+            return LocalStorageService.SetItemAsync($"{name}_{EnvironmentSelection}", idAndNamePairs).AsTask();
         }
     }
 }
