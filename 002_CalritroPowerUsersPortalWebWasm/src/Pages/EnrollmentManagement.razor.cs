@@ -137,8 +137,9 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
                 email = userValues[1];
             }
             
-            // Matches on name or email, so the first user sharing either value is taken.
-            SelectedUser = Users.FirstOrDefault(d => d.Name == name || d.Email == email);
+            // Matches on both name and email, treating a missing email as empty. Text without an
+            // email matches on the name alone.
+            SelectedUser = Users.FirstOrDefault(d => d.Name == name && (email == null || (d.Email ?? string.Empty) == email));
 
             await InvokeAsync(StateHasChanged);
         }
@@ -218,8 +219,9 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
             {
                 await EnrollmentManagementApi.ApiEnrollmentManagementEnrollmentsDeleteAsync(InitialsInput, SelectedEnrollments.ToBaseEnrollments().ToList());
                 await Toaster.SetMatToast("Successfully deleted enrollment(s) from Zendesk.", MatToastType.Success);
-                // The reload after deletion also clears the selection via nothing here; the
-                // refreshed page replaces the rows, but SelectedEnrollments keeps its old entries.
+                // The deleted rows are dropped from the selection before the page is refreshed.
+                SelectedEnrollments.Clear();
+                AllEnrollmentsSelected = false;
                 await GetFilteredEnrollmentsPaged();
             }
             catch (Exception e)
