@@ -178,7 +178,7 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages
                 // This Property path is what the grid uses to sort and filter the column. The
                 // checkbox editor below reads and writes syncStatus.Complete directly,
                 // independently of this string.
-                __builder3.AddAttribute(73, "Property", "SyncStatus.Complete");
+                __builder3.AddAttribute(73, "Property", "Complete");
                 __builder3.AddAttribute(74, "Title", "Complete");
                 // Complete has no display Template, so in view mode the grid shows its default
                 // rendering of the bound property.
