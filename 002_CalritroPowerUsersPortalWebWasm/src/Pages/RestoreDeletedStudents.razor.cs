@@ -38,14 +38,17 @@ public class RestoreDeletedStudentsBase : OdyComponentBase
                 .ApiRestoreDeletedStudentsGetAccountNameDeletedStudentsFromLabNumberGetAsync(LabNumber, UserName,
                     StartDate.ToShortDateString(), EndDate.ToShortDateString());
 
-            // A null or empty result leaves the previous UserRestoreList unchanged and only shows
-            // a warning.
+            // Each search clears the previous selection. A null or empty result clears the previous
+            // UserRestoreList and shows a warning.
+            SelectedUserList.Clear();
+            AllSelected = false;
             if (deletedStudentsList?.Count > 0)
             {
                 UserRestoreList = deletedStudentsList;
             }
             else
             {
+                UserRestoreList = new();
                 await Toaster.SetMatToast($"No users to restore found for {Account?.AccountName}",
                     MatBlazor.MatToastType.Warning);
             }
