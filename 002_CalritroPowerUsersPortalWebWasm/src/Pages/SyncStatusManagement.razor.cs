@@ -69,8 +69,7 @@ public class SyncStatusManagementBase : ZendeskComponentBase
 
     protected async Task UpdateRow(SyncStatus syncStatus)
     {
-        // If the post throws, the reload is skipped and the bar stays inverted, because no finally
-        // block reverses it here.
+        // If the post throws, the reload is skipped, so the catch block reverses the bar instead.
         await this.InvertProgressBarAsync();
 
         try
@@ -81,6 +80,7 @@ public class SyncStatusManagementBase : ZendeskComponentBase
         catch (Exception exception)
         {
             await this.Toaster.SetMatToast(exception);
+            await this.InvertProgressBarAsync();
         }
     }
 
@@ -96,6 +96,7 @@ public class SyncStatusManagementBase : ZendeskComponentBase
         catch (Exception exception)
         {
             await this.Toaster.SetMatToast(exception);
+            await this.InvertProgressBarAsync();
         }
     }
 
