@@ -80,13 +80,12 @@ public class UnassignAssignmentsBase : OdyComponentBase
         try
         {
             var authState = await AuthenticationStateProvider.GetAuthenticationStateAsync();
-            // The looked-up account is added on each call. Generating the script twice appends it
-            // again.
-            SelectedSchools.Add(Account);
+            // The looked-up account is added to a copy of the selection for this call only.
+            var accounts = new List<SimplifiedAccountDto>(this.SelectedSchools) { Account };
 
             // Dates go as the culture-dependent ToString of midnight on the chosen day.
             var sqlUnassignScript = await this.UnassignAssignmentsApi.ApiUnassignAssignmentsUnassignAssignmentScriptFromAccountsPostAsync(this.TeacherUnassignDate.Date.ToString(), 
-                this.EasUnassignDate.Date.ToString(), this.SelectedSchools);
+                this.EasUnassignDate.Date.ToString(), accounts);
             // The file name carries the account, the user name (empty if missing) and the local
             // time.
             await this.JsRuntime.InvokeAsync<object>("FileSaveAsSql", $"sqlUnassignScript_{Account.AccountName}_{authState.User.Identity?.Name}_{DateTime.Now}.sql", sqlUnassignScript);
