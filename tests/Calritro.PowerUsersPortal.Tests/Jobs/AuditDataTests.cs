@@ -62,6 +62,12 @@ public class AuditDataTests
 		var file = (string)context.JSInterop.Invocations["FileSaveAsExcel"].Single().Arguments[1];
 		using var workbook = new XLWorkbook(new MemoryStream(Convert.FromBase64String(file)));
 		Assert.Equal("Algebra III", workbook.Worksheet(1).Cell(2, 1).GetString());
+
+		// A page size that leaves page 2 past the end goes back to the first page.
+		var pageSize = page.Find("select");
+		pageSize.Change(pageSize.QuerySelectorAll("option").Single(o => o.TextContent.Trim() == "10").GetAttribute("value"));
+		page.WaitForAssertion(() => Assert.Equal(6, page.FindAll("tbody tr").Count), Wait);
+		Assert.Contains("Page: 1 of 1", page.Markup);
 	}
 
 	[Fact]

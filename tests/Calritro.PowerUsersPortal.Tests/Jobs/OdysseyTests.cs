@@ -32,6 +32,13 @@ public class OdysseyTests
 		var script = OdysseyPage.SavedScript(context, page, "sqlRestore_library_");
 		Assert.Contains("DECLARE @Username1 NVARCHAR(100) = N'adoe';", script);
 		Assert.Contains("DECLARE @Username2 NVARCHAR(100) = N'jsmith';", script);
+
+		// A lab number with no deletions in the range leaves nothing listed or selected.
+		OdysseyPage.Field(page, "Lab Number").Input("300000");
+		OdysseyPage.Button(page, "Get Users to Restore").Click();
+		page.WaitForAssertion(() => Assert.Contains("Ogdenville Academy", page.Markup), OdysseyPage.Wait);
+		Assert.Empty(page.FindAll("tbody tr"));
+		Assert.DoesNotContain(page.FindAll("button"), b => b.TextContent.Trim() == "Create Script");
 	}
 
 	[Fact]

@@ -112,6 +112,12 @@ public class ZendeskTests
 		ZendeskPage.RowButton(page, "close").Click();
 		page.WaitForAssertion(() => Assert.NotEqual(added, ZendeskPage.Cells(page, 0)[2]), ZendeskPage.Wait);
 		Assert.DoesNotContain(Statuses(), s => s.Id.ToString() == added);
+
+		// Sorting the Complete column twice puts the completed rows first.
+		for (var click = 0; click < 2; click++)
+			page.InvokeAsync(() => page.FindAll("th .rz-column-title").Single(t => t.TextContent.Trim() == "Complete").Click()).Wait();
+		page.WaitForAssertion(() => Assert.Equal("True", ZendeskPage.Cells(page, 0)[3]), ZendeskPage.Wait);
+		Assert.Equal("False", ZendeskPage.Cells(page, 4)[3]);
 	}
 
 	private SyncStatus[] Statuses()
