@@ -127,9 +127,7 @@ public class AuthenticationBase : ComponentBase
 
 	private async Task SetOktaAccessTokenFromTokenProvider()
 	{
-		var tokenResult = await TokenProvider.RequestAccessToken();
-
-		AccessTokenResult = tokenResult;
+		AccessTokenResult = await TokenProvider.RequestAccessToken();
 		
 		// A result without a token, or with an empty value, leaves any earlier AccessToken in
 		// place.

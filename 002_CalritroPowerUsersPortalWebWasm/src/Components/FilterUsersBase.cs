@@ -148,8 +148,7 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Components
             await base.RealmClickHandler(realmSelection);
             // The district list is reloaded for the current environment whenever the realm
             // changes.
-            var districtList = await DistrictApi.ApiDistrictDistrictListGetAsync(EnvironmentSelection);
-            DistrictInformation = districtList;
+            DistrictInformation = await DistrictApi.ApiDistrictDistrictListGetAsync(EnvironmentSelection);
         }
 
         public void Dispose()

@@ -52,15 +52,13 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
             
             try
             {
-                var results = await EnrollmentManagementApi.ApiEnrollmentManagementOrganizationsGetAsync(filter);
-                Organizations = results;
+                Organizations = await EnrollmentManagementApi.ApiEnrollmentManagementOrganizationsGetAsync(filter);
                 
                 // A null API result becomes an empty list so the Count check and the Clear methods
                 // never hit null.
                 if (Organizations == null)
                 {
-                    IList<Organization> emptyList = new List<Organization>();
-                    Organizations = emptyList;
+                    Organizations = new List<Organization>();
                 }
                 if (Organizations.Count == 0)
                 {
@@ -98,13 +96,11 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
             {
                 // Requires an organization to be selected; with none, the null access is caught
                 // and shown as a toast.
-                var results = await EnrollmentManagementApi.ApiEnrollmentManagementUsersGetAsync(SelectedOrganization.Id, filter);
-                Users = results;
+                Users = await EnrollmentManagementApi.ApiEnrollmentManagementUsersGetAsync(SelectedOrganization.Id, filter);
                 
                 if (Users == null)
                 {
-                    IList<ZdUser> emptyList = new List<ZdUser>();
-                    Users = emptyList;
+                    Users = new List<ZdUser>();
                 }
                 if (Users.Count == 0)
                 {
@@ -152,13 +148,11 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
             {
                 // The user is optional; a null user id asks for the enrollments of the whole
                 // organization.
-                var results = await EnrollmentManagementApi.ApiEnrollmentManagementEnrollmentsGetAsync(SelectedOrganization.ZendeskId, SelectedUser?.ZendeskId, Page, PageSize);
-                Enrollments = results;
+                Enrollments = await EnrollmentManagementApi.ApiEnrollmentManagementEnrollmentsGetAsync(SelectedOrganization.ZendeskId, SelectedUser?.ZendeskId, Page, PageSize);
                 
                 if (Enrollments == null)
                 {
-                    IList<Enrollment> emptyList = new List<Enrollment>();
-                    Enrollments = emptyList;
+                    Enrollments = new List<Enrollment>();
                 }
                 if (Enrollments.Count == 0)
                 {

@@ -402,8 +402,7 @@ public class UserLicenseBase : LmsComponentBase
                 // afterwards the reference to the listed instance is gone. If it is not found,
                 // Remove does nothing and the list only gains the new entry.
                 var preUpdateLicense = LicensesList.FirstOrDefault(ll => ll.Id == SelectedLicense.Id);
-                var licenseUpdateResponse = await UserLicenseApi!.ApiUserLicenseUserLicensePutAsync(HubUrl, EnvironmentSelection, int.Parse(RealmSelection), InitialsInput, SelectedLicense);
-                SelectedLicense = licenseUpdateResponse;
+                SelectedLicense = await UserLicenseApi!.ApiUserLicenseUserLicensePutAsync(HubUrl, EnvironmentSelection, int.Parse(RealmSelection), InitialsInput, SelectedLicense);
                 // Remove then Add moves the updated license to the end of the list instead of
                 // keeping its position.
                 LicensesList.Remove(preUpdateLicense);
