@@ -174,8 +174,6 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
                 return;
             }
 
-            SchoolBuildIdList.Clear();
-
             var response =
                 await CourseEditionUpdateApi.ApiCourseEditionUpdateGetSchoolBuildDeprecationInfoPostWithHttpInfoAsync(
                     EditionSelection, EnvironmentSelection, masterSchoolBuildIds);
