@@ -241,8 +241,11 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
         {
             try
             {
-                await CreateAuditLogAndAddUserSchoolAccessAsync(ValidatedUsers);
-                await SetMatToastFromUserCount(ValidatedUsers.Count);
+                var results = await CreateAuditLogAndAddUserSchoolAccessAsync(ValidatedUsers);
+                if (!await SetRefusedUsersMatToast(results))
+                {
+                    await SetMatToastFromUserCount(ValidatedUsers.Count);
+                }
             }
             catch (Exception exception)
             {
@@ -261,6 +264,19 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
                 int.Parse(RealmSelection),
                 InitialsInput,
                 users.ToList());
+        }
+
+        /// <summary>
+        /// Names each user the server refused, with its reason, and returns whether there was one.
+        /// </summary>
+        private async Task<bool> SetRefusedUsersMatToast(IList<UserAccessModel> results)
+        {
+            var refused = results.Where(r => !string.IsNullOrWhiteSpace(r.ErrorMessage)).ToList();
+            if (refused.Any())
+            {
+                await Toaster.SetMatToast($"Failed to update access for {refused.Count} of {results.Count} users. {string.Join(" ", refused.Select(r => $"{r.UserName}: {r.ErrorMessage}"))}", MatBlazor.MatToastType.Danger);
+            }
+            return refused.Any();
         }
 
         private async Task SetMatToastFromUserCount(int usersCount)
@@ -712,8 +728,8 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
                 var userResults = MapToUserAccess(SelectedFilteredUsersInfo);
 
                 // Any failure lands in the catch, and the finally block always clears the
-                // selection and restores the loading flag.
-                await RemoveUserSchoolAccessAsync(userResults);
+                // selection and restores the loading flag. Users the server refused are named.
+                await SetRefusedUsersMatToast(await RemoveUserSchoolAccessAsync(userResults));
                 await FilterUsersReference?.UpdateGrid(null);
             }
             catch (Exception exception)
@@ -764,7 +780,7 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
 
                 var userResults = MapToUserAccess(SelectedFilteredUsersInfo);
 
-                await CreateAuditLogAndAddUserSchoolAccessAsync(userResults);
+                await SetRefusedUsersMatToast(await CreateAuditLogAndAddUserSchoolAccessAsync(userResults));
                 await FilterUsersReference?.UpdateGrid(null);
             }
             catch (Exception exception)

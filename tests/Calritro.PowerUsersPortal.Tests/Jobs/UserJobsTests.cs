@@ -1,6 +1,8 @@
 using Bunit;
 using Calritro.ApiClients.PowerUsersPortalApi.Model;
 using Calritro.PowerUsersPortal.Tests.Infrastructure;
+using Calritro.PowerUsersPortal.Web.Wasm.Components;
+using Calritro.PowerUsersPortal.Web.Wasm.Models;
 using Calritro.PowerUsersPortal.Web.Wasm.Pages.RazorPages;
 using MatBlazor;
 using Microsoft.AspNetCore.Components.Forms;
@@ -45,6 +47,38 @@ public class UserJobsTests
 		Click(page, "Delete");
 		page.WaitForAssertion(() => Assert.Single(page.Instance.Rows), Wait);
 		Assert.DoesNotContain(_server.Store.SecondarySchoolAccess, a => a.UserId == 5002);
+	}
+
+	[Fact]
+	public async Task BulkAccessChangesNameTheUsersTheServerRefused()
+	{
+		using var context = new AppContext(_server, "accounts");
+		var page = context.Render<AccessPage>();
+		page.WaitForState(() => page.Instance.Ready, Wait);
+		var toaster = context.Services.GetRequiredService<IMatToaster>();
+		await page.InvokeAsync(() => page.Instance.Realm("1"));
+
+		// The page opens in remove mode; a selected user whose school was left at its home school is
+		// refused.
+		var options = page.WaitForElements("option");
+		page.Find("select").Change(options.Single(o => o.TextContent.Trim() == "Search Users").GetAttribute("value"));
+		page.WaitForAssertion(() => page.FindComponent<FilterUsers>(), Wait);
+		await page.InvokeAsync(() => page.Instance.RemoveFiltered(
+			new FilterUserUpdateInfoModel { Id = 5003, Username = "oak.manager", SchoolId = 1001 },
+			new FilterUserUpdateInfoModel { Id = 5004, Username = "oak.instruction", SchoolId = 1003 }));
+		Assert.DoesNotContain(_server.Store.SecondarySchoolAccess, a => a.UserId == 5003 && a.SchoolId == 1001);
+		Assert.Contains(toaster.Toasts, t => t.Type == MatToastType.Danger && t.Message.Contains("oak.instruction: User does not have access to this school or it is the home school"));
+
+		// School 1102 is in another district than oak.office2's, which only the server can tell.
+		page.Find("select").Change(options.Single(o => o.TextContent.Trim() == "Add User School Access").GetAttribute("value"));
+		Wanted(page, () => page.Find("#addAccessTooltip input")).Click();
+		page.FindComponent<InputFile>().UploadFiles(InputFileContent.CreateFromText(
+			"UserId,UserName,NewSchoolId\n,oak.office1,1003\n,oak.office2,1102\n", "access.csv"));
+		Click(page, "Validate Users From File");
+		Click(page, "Add Access");
+		page.WaitForAssertion(() => Assert.Contains(toaster.Toasts, t => t.Type == MatToastType.Danger && t.Message.Contains("oak.office2: School 1102 is not in the user's district.")), Wait);
+		Assert.Contains(_server.Store.SecondarySchoolAccess, a => a.UserId == 5013 && a.SchoolId == 1003);
+		Assert.DoesNotContain(toaster.Toasts, t => t.Message.StartsWith("Successfully added"));
 	}
 
 	[Fact]
@@ -134,6 +168,14 @@ public class UserJobsTests
 		}
 
 		public IList<LMSBusinessDTOUserSchoolDistrictAccessDTO> Rows => UserAccessList;
+
+		public Task Realm(string realm) => RealmClickHandler(realm);
+
+		public Task RemoveFiltered(params FilterUserUpdateInfoModel[] users)
+		{
+			SelectedFilteredUsersInfo = users.ToList();
+			return RemoveFilteredUsersSchoolAccess();
+		}
 	}
 
 	private sealed class ExternalIdPage : UserExternalIdUpdates
