@@ -179,7 +179,7 @@ namespace Calritro.PowerUsersPortal.Web.Wasm.Pages
         {
             UsersFromSource = SelectedFilteredUsersInfo.Select(u => new UserTransferBaseModel()
             {
-                DestinationSchoolId = (int)u.SchoolId,
+                DestinationSchoolId = u.SchoolId.GetValueOrDefault(),
                 UserId = u.Id,
                 UserName = u.Username
             }).ToList();

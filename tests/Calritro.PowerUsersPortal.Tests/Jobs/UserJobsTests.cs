@@ -139,6 +139,13 @@ public class UserJobsTests
 		Assert.Equal(1102, _server.Store.LmsUsers.Single(u => u.Id == 5102).SchoolId);
 		Assert.Equal(1101, _server.Store.LmsUsers.Single(u => u.Id == 5103).SchoolId);
 		Assert.Equal(1101, _server.Store.LmsUsers.Single(u => u.Id == 5101).SchoolId);
+
+		// A selected user whose school was cleared in the grid is refused, not thrown on.
+		await page.InvokeAsync(() => page.Instance.Start("1", SharedOperation.TransferFilteredUsers));
+		page.WaitForAssertion(() => page.FindComponent<FilterUsers>(), Wait);
+		await page.InvokeAsync(() => page.Instance.TransferFiltered(new FilterUserUpdateInfoModel { Id = 5102, Username = "pine.student1" }));
+		Assert.False(page.Instance.Validated.Single().CanBeTransferred);
+		Assert.Equal(1102, _server.Store.LmsUsers.Single(u => u.Id == 5102).SchoolId);
 	}
 
 	private static AngleSharp.Dom.IElement Field<T>(IRenderedComponent<T> page, string label) where T : Microsoft.AspNetCore.Components.IComponent
@@ -220,9 +227,15 @@ public class UserJobsTests
 
 		public List<UserTransferBaseModel> Source => UsersFromSource;
 
-		public async Task Start(string realm)
+		public Task TransferFiltered(params FilterUserUpdateInfoModel[] users)
 		{
-			ActionType = SharedOperation.TransferUsers.ToString();
+			SelectedFilteredUsersInfo = users.ToList();
+			return TransferFilteredUsers();
+		}
+
+		public async Task Start(string realm, SharedOperation operation = SharedOperation.TransferUsers)
+		{
+			ActionType = operation.ToString();
 			await RealmClickHandler(realm);
 			StateHasChanged();
 		}
